@@ -1,0 +1,820 @@
+namespace loader1
+{
+    using System;
+    using System.IO;
+    using System.IO.Ports;
+    using System.Windows.Forms;
+    using Microsoft.Win32;
+    using System.Diagnostics;
+    using ZedGraph;
+
+    public partial class Form1 : Form
+    {
+        private void link_transform(string coefs)
+        {
+            if (coefs != null)
+            {
+                double num = Math.PI;
+                char[] separator = new char[] { ' ' };
+                string[] strArray2 = coefs.Split(separator);
+                double num2 = Convert.ToDouble(strArray2[0]);
+                double num3 = Convert.ToDouble(strArray2[1]);
+                double num4 = Convert.ToDouble(strArray2[2]);
+                double num5 = Convert.ToDouble(strArray2[3]);
+                double num6 = (num2 + num4) / 2.0;
+                double num7 = ((2.0 * num) * num2) * ((2.0 * num) * num2);
+                double num8 = ((2.0 * num) * num2) / num3;
+                double num9 = ((2.0 * num) * num4) * ((2.0 * num) * num4);
+                double num10 = ((2.0 * num) * num4) / num5;
+                double num11 = ((2.0 * num) * num6) / Math.Tan((num * num6) / this.fs);
+                double num12 = (num9 + (num11 * num10)) + (num11 * num11);
+                this.a0 = 1.0;
+                this.a1 = (2.0 * (num9 - (num11 * num11))) / num12;
+                this.a2 = ((num9 - (num10 * num11)) + (num11 * num11)) / num12;
+                this.b0 = ((num7 + (num8 * num11)) + (num11 * num11)) / num12;
+                this.b1 = (2.0 * (num7 - (num11 * num11))) / num12;
+                this.b2 = ((num7 - (num8 * num11)) + (num11 * num11)) / num12;
+            }
+        }
+
+        private void LPLinkRil12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpass1(crfrequence, crgain / 2.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPLinkRil24(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpass2(crfrequence, crgain / 2.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPLinkRil36(string sparam, int biq, double crfrequence, double crgain)
+        {
+            if (this.type_appli != 5)
+            {
+                this.calcul_butterworths_lowpassH(crfrequence, crgain / 4.0, 3.0, 0.0);
+                this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+                this.calcul_butterworths_lowpass1(crfrequence, crgain / 4.0);
+                this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+                this.calcul_butterworths_lowpassH(crfrequence, crgain / 4.0, 3.0, 0.0);
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+                this.calcul_butterworths_lowpass1(crfrequence, crgain / 4.0);
+                this.saveBiquad(sparam, biq + 3, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPLinkRil48(string sparam, int biq, double crfrequence, double crgain)
+        {
+            if (this.type_appli != 5)
+            {
+                this.calcul_butterworths_lowpassH(crfrequence, crgain / 4.0, 4.0, 0.0);
+                this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+                this.calcul_butterworths_lowpassH(crfrequence, crgain / 4.0, 4.0, 1.0);
+                this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+                this.calcul_butterworths_lowpassH(crfrequence, crgain / 4.0, 4.0, 0.0);
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+                this.calcul_butterworths_lowpassH(crfrequence, crgain / 4.0, 4.0, 1.0);
+                this.saveBiquad(sparam, biq + 3, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbutterworths12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpass2(crfrequence, crgain);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbutterworths18(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpassH(crfrequence, crgain / 2.0, 3.0, 0.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_lowpass1(crfrequence, crgain / 2.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbutterworths24(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpassH(crfrequence, crgain / 2.0, 4.0, 0.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_lowpassH(crfrequence, crgain / 2.0, 4.0, 1.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbutterworths6A(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpass2(crfrequence, crgain / 3.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_lowpass2(crfrequence * 1.3, crgain / 3.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_lowpass2(crfrequence * 1.6, crgain / 3.0);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void LPbessel12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_lowpass2(crfrequence / 0.7861, crgain, 0.5774);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbessel18(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_lowpass2(crfrequence / 0.6907, crgain / 2.0, 0.691);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_lowpass1(crfrequence / 0.756, crgain / 2.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbessel24(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_lowpass2(crfrequence / 0.6236, crgain / 2.0, 0.8055);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence / 0.6992, crgain / 2.0, 0.522);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.a0 = 0.0;
+            if (this.type_appli == 5)
+            {
+                this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            }
+        }
+
+        private void LPbessel36(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_lowpass2(crfrequence / 0.6235, crgain / 2.0, 0.5103);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence / 0.5919, crgain / 2.0, 0.6111);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence / 0.525, crgain / 2.0, 1.0233);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void LPbessel3x2(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_lowpass2(crfrequence * 1.53, crgain / 3.0, 0.5773502691896257);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence * 1.53, crgain / 3.0, 0.5773502691896257);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence * 1.53, crgain / 3.0, 0.5773502691896257);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void LPbessel6A(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_lowpass2(crfrequence * 0.98, crgain / 3.0, 0.938);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence * 1.139, crgain / 3.0, 0.524);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_lowpass2(crfrequence * 1.608, crgain / 3.0, 0.695);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void LPLinkRil24_Butt12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_lowpass2(crfrequence, crgain / 3.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_lowpass2(crfrequence * 1.5, crgain / 3.0);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPLinkRil12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpass1(crfrequence, crgain / 2.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPLinkRil24(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpass2(crfrequence, crgain / 2.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPLinkRil36(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 4.0, 3.0, 0.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpass1(crfrequence, crgain / 4.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 4.0, 3.0, 0.0);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpass1(crfrequence, crgain / 4.0);
+            this.saveBiquad(sparam, biq + 3, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPLinkRil48(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 4.0, 4.0, 0.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 4.0, 4.0, 1.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 4.0, 4.0, 0.0);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 4.0, 4.0, 1.0);
+            this.saveBiquad(sparam, biq + 3, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbutterworths12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpass1(crfrequence, crgain);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbutterworths18(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 2.0, 3.0, 0.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpass1(crfrequence, crgain / 2.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbutterworths24(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 2.0, 4.0, 0.0);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpassH(crfrequence, crgain / 2.0, 4.0, 1.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbessel12(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_highpass2(crfrequence * 0.7861, crgain, 0.5774);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.b0 = 1.0;
+            this.b1 = 0.0;
+            this.b2 = 0.0;
+            this.a1 = 0.0;
+            this.a2 = 0.0;
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbessel18(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_highpass2(crfrequence * 0.6907, crgain / 2.0, 0.691);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_butterworths_highpass1(crfrequence * 0.756, crgain / 2.0);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbessel24(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_highpass2(crfrequence * 0.6236, crgain / 2.0, 0.8055);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_highpass2(crfrequence * 0.6992, crgain * 2.0, 0.522);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void HPbessel36(string sparam, int biq, double crfrequence, double crgain)
+        {
+            this.calcul_bessel_highpass2(crfrequence * 0.6235, crgain / 2.0, 0.5103);
+            this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_highpass2(crfrequence * 0.5919, crgain * 2.0, 0.6111);
+            this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+            this.calcul_bessel_highpass2(crfrequence * 0.525, crgain * 2.0, 1.0233);
+            this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.buttonEnregister.Enabled)
+            {
+                string text = "Voulez-vous enregister  avant de quitter";
+                string caption = "Enregistrement";
+                MessageBoxButtons button = MessageBoxButtons.YesNoCancel;
+                DialogResult result = MessageBox.Show(text, caption, button);
+                if (result == DialogResult.Yes)
+                {
+                    this.Enregister_tempo();
+                }
+                if (result == DialogResult.Cancel)
+                {
+                    e.Cancel = true;
+                }
+            }
+            if (this.pathtempodeq != null)
+            {
+                File.Delete(this.pathtempodeq);
+            }
+            if (this.pathtempoapp != null)
+            {
+                File.Delete(this.pathtempoapp);
+            }
+        }
+
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (this.usb_branche == 1)
+            {
+                if (this.SerialIsOpen())
+                {
+                    this.SerialClose();
+                }
+                this.serialPort2 = null;
+            }
+        }
+
+        private void checkBoxCoefjEQ_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.checkBoxCoefjEQ.Checked)
+            {
+                this.checkBoxCoefDS.Checked = false;
+                string pathJEQ = Settings1.Default.pathJEQ;
+                OpenFileDialog dialog1 = new OpenFileDialog();
+                dialog1.InitialDirectory = Path.GetDirectoryName(pathJEQ);
+                dialog1.Filter = "";
+                dialog1.FilterIndex = 2;
+                dialog1.Title = "sélection fichier jEQ DSPiyCoeffs";
+                if (dialog1.ShowDialog() == DialogResult.OK)
+                {
+                    Stream stream;
+                    if ((stream = dialog1.OpenFile()) != null)
+                    {
+                        pathJEQ = dialog1.FileName;
+                        stream.Close();
+                        Settings1.Default.pathJEQ = pathJEQ;
+                        Settings1.Default.Save();
+                        this.timer2.Start();
+                    }
+                }
+                else
+                {
+                    this.checkBoxCoefjEQ.Checked = false;
+                    this.checkBoxCoefDS.Checked = true;
+                }
+            }
+            else
+            {
+                this.checkBoxCoefDS.Checked = true;
+            }
+        }
+
+        private void checkBoxCoefDS_CheckedChanged_1(object sender, EventArgs e)
+        {
+            if (this.checkBoxCoefDS.Checked)
+            {
+                Settings1.Default.GestionCoef = 1;
+                this.checkBoxCoefjEQ.Checked = false;
+                this.tabFiltreGeneral.Text = "DS_Filtres";
+                this.tabCrossover.Text = "DS_Crossover";
+            }
+            else
+            {
+                Settings1.Default.GestionCoef = 0;
+                this.tabFiltreGeneral.Text = "Inactif";
+                this.tabCrossover.Text = "Inactif";
+            }
+            Settings1.Default.Save();
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            if (this.checkBoxCoefjEQ.Checked)
+            {
+                try
+                {
+                    string pathJEQ = Settings1.Default.pathJEQ;
+                    if (File.Exists(pathJEQ))
+                    {
+                        string[] strArray = File.ReadAllLines(pathJEQ);
+                        File.Delete(pathJEQ);
+                        byte[] buffer = new byte[0x1388];
+                        byte[] buffer2 = new byte[10];
+                        short num = 0;
+                        short num2 = 0;
+                        int num3 = 0;
+                        int num4 = 0;
+                        foreach (string str2 in strArray)
+                        {
+                            string[] strArray3;
+                            if ((num3 == 0) && str2.Contains("parametre DSP"))
+                            {
+                                num3 = 1;
+                            }
+                            else if ((num3 == 1) && (str2.Length >= 4))
+                            {
+                                char[] separator = new char[] { ' ' };
+                                strArray3 = str2.Split(separator);
+                                num = this.adrparam(strArray3[0]);
+                                if (num != -1)
+                                {
+                                    string str = strArray3[1].Replace(".", ",");
+                                    if (num > num2)
+                                    {
+                                        num2 = num;
+                                    }
+                                    double val = Convert.ToDouble(str);
+                                    if (strArray3[0].IndexOf("EQ1940Single") != -1)
+                                    {
+                                        if (strArray3[0].IndexOf("1A") != -1)
+                                        {
+                                            val = -val;
+                                        }
+                                        if (strArray3[0].IndexOf("2A") != -1)
+                                        {
+                                            val = -val;
+                                        }
+                                    }
+                                    if (strArray3[0].IndexOf("MultCtrlDelGrowAlg") != -1)
+                                    {
+                                        uint num5 = Convert.ToUInt32(str);
+                                        if (num5 == 0)
+                                        {
+                                            num5 = 1;
+                                        }
+                                        if (num5 > 250)
+                                        {
+                                            num5 = 250;
+                                        }
+                                        buffer2[0] = (byte) (num5 >> 0x18);
+                                        buffer2[1] = (byte) (num5 >> 0x10);
+                                        buffer2[2] = (byte) (num5 >> 8);
+                                        buffer2[3] = (byte) num5;
+                                        buffer[num * 4] = buffer2[0];
+                                        buffer[(num * 4) + 1] = buffer2[1];
+                                        buffer[(num * 4) + 2] = buffer2[2];
+                                        buffer[(num * 4) + 3] = buffer2[3];
+                                    }
+                                    else
+                                    {
+                                        this.To523(val);
+                                        buffer[num * 4] = this.param_hex[0];
+                                        buffer[(num * 4) + 1] = this.param_hex[1];
+                                        buffer[(num * 4) + 2] = this.param_hex[2];
+                                        buffer[(num * 4) + 3] = this.param_hex[3];
+                                    }
+                                    num4++;
+                                }
+                            }
+                        }
+                        if (num2 > 0x3ff)
+                        {
+                            num2 = 0x3ff;
+                        }
+                        this.out_dsp(3, 0, 0x3ff, buffer);
+                    }
+                }
+                catch
+                {
+                    this.labelInfoParamDSP.Text = "erreur fichier jEQ";
+                }
+                this.timer2.Start();
+            }
+        }
+
+        private void tabDebug_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.tabgeneral.SelectedIndex == 5)
+                {
+                    string text = Settings1.Default.pathAppli + "\r\n" + this.labelFirmware.Text + "\r\n\r\n";
+                    string[] textA2;
+                    string pathAppli = Settings1.Default.pathAppli;
+                    try
+                    {
+                        textA2 = File.ReadAllLines(pathAppli);
+                        text = text + "Fichier Appli APD :\r\n" + textA2[0] + "\r\n" + textA2[1] + "\r\n" + textA2[2] + "\r\n" + textA2[3] + "\r\n\r\n";
+                    }
+                    catch
+                    {
+                        text = text + "Erreur fichier Appli APD non trouvé ou endommagé\r\n";
+                    }
+                    string path = pathAppli.Substring(0, pathAppli.Length - 3) + "deq";
+                    try
+                    {
+                        string[] strArray3 = File.ReadAllLines(path);
+                        text = text + "Fichier DS DEQ : " + strArray3[0] + "\r\n";
+                    }
+                    catch
+                    {
+                        text = text + "Erreur fichier DS DEQ non trouvé ou endommagé\r\n";
+                    }
+                    text = text + this.log_error;
+                    this.textBoxInfo.Text = text;
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            RegistryKey key = Registry.ClassesRoot.OpenSubKey("http\\shell\\open\\command");
+            if ((key != null) && (key.GetValue(string.Empty) != null))
+            {
+                string str = key.GetValue(string.Empty) as string;
+                if (str != null)
+                {
+                    try
+                    {
+                        if (str.Length > 0)
+                        {
+                            string[] strArray;
+                            string fileName;
+                            string arguments;
+                            if (str.Substring(0, 1) == "\"")
+                            {
+                                strArray = str.Split(new string[] { "\" " }, StringSplitOptions.None);
+                                fileName = strArray[0] + "\"";
+                                arguments = str.Substring(strArray[0].Length + 2);
+                            }
+                            else
+                            {
+                                strArray = str.Split(new string[] { " " }, StringSplitOptions.None);
+                                fileName = strArray[0];
+                                arguments = str.Substring(strArray[0].Length + 1);
+                            }
+                            Process.Start(fileName, arguments.Replace("%1", "http://www.dspiy.example/download.html"));
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                key.Close();
+            }
+        }
+
+        private void timerFen2_Tick(object sender, EventArgs e)
+        {
+            this.timerFen2.Stop();
+            this.frm.Close();
+            this.frm.Dispose();
+            this.frm = null;
+        }
+
+        private void buttonImportMesure_Click(object sender, EventArgs e)
+        {
+            string pathImportC = Settings1.Default.pathImportC1;
+            OpenFileDialog dialog1 = new OpenFileDialog();
+            dialog1.InitialDirectory = Path.GetDirectoryName(pathImportC);
+            dialog1.FileName = Path.GetFileNameWithoutExtension(Settings1.Default.pathImportC1);
+            dialog1.Filter = "Appli files (*.txt)|*.txt";
+            dialog1.FilterIndex = 2;
+            dialog1.Title = "sélection fichier Courbe Mesure 1";
+            if (dialog1.ShowDialog() == DialogResult.OK)
+            {
+                Stream stream;
+                if ((stream = dialog1.OpenFile()) != null)
+                {
+                    pathImportC = dialog1.FileName;
+                    stream.Close();
+                    Settings1.Default.pathImportC1 = pathImportC;
+                    Settings1.Default.Save();
+                }
+            }
+            this.ImportMesure();
+        }
+
+        private void ImportMesure()
+        {
+            PointPairList list = new PointPairList();
+            double[] numArray = new double[0xfa00];
+            double[] numArray2 = new double[0xfa00];
+            double num2 = 0.0;
+            try
+            {
+                string pathImportC = Settings1.Default.pathImportC1;
+                string[] strArray = File.ReadAllLines(pathImportC);
+                int num = 0;
+                foreach (string str2 in strArray)
+                {
+                    if (str2.Contains("*"))
+                    {
+                        continue;
+                    }
+                    if (str2.Length < 4)
+                    {
+                        break;
+                    }
+                    char[] separator = new char[] { ' ' };
+                    string[] strArray3 = str2.Split(separator);
+                    strArray3[0] = strArray3[0].Replace(".", ",");
+                    strArray3[1] = strArray3[1].Replace(".", ",");
+                    numArray[num] = Convert.ToDouble(strArray3[0]);
+                    numArray2[num] = Convert.ToDouble(strArray3[1]);
+                    num++;
+                }
+                int index = 0;
+                int num4 = 0;
+                double num5 = 0.0;
+                double num6 = 0.0;
+                while (num6 < numArray[0])
+                {
+                    num5 += 0.01;
+                    num4++;
+                    num6 = Math.Exp(num5);
+                }
+                while (num6 < numArray[num - 1])
+                {
+                    num5 += 0.01;
+                    num4++;
+                    num6 = Math.Exp(num5);
+                    while (numArray[index] < num6)
+                    {
+                        index++;
+                        if (index == 0xf618)
+                        {
+                            break;
+                        }
+                    }
+                    num2 = (numArray2[index + 1] - numArray2[index]) / (numArray[index + 1] - numArray[index]);
+                    num2 = (num2 * (num6 - numArray[index])) + numArray2[index];
+                    list.Add(num6, num2 + this.offsetImportMesure);
+                }
+                this.fcourbe[10] = list;
+                this.flagcourbe[10] = 0;
+                this.reloadcourbe(1);
+            }
+            catch
+            {
+            }
+        }
+
+        private void numericUpDownImportMesure_ValueChanged(object sender, EventArgs e)
+        {
+            this.offsetImportMesure = (int) this.numericUpDownImportMesure.Value;
+            Settings1.Default.offsetC1 = this.offsetImportMesure;
+            Settings1.Default.Save();
+            this.ImportMesure();
+        }
+
+        private void buttonActMesure_Click(object sender, EventArgs e)
+        {
+            this.ImportMesure();
+        }
+
+        private void buttonCourbe_Click(object sender, EventArgs e)
+        {
+            string pathExportC = "";
+            pathExportC = Settings1.Default.pathExportC1;
+            SaveFileDialog dialog1 = new SaveFileDialog();
+            dialog1.InitialDirectory = Path.GetDirectoryName(pathExportC);
+            dialog1.Filter = "Courbes files|*.txt";
+            dialog1.RestoreDirectory = false;
+            dialog1.Title = "sélection fichier Courbes export";
+            if (dialog1.ShowDialog() == DialogResult.OK)
+            {
+                string fileName = dialog1.FileName;
+                Settings1.Default.pathExportC1 = fileName;
+                Settings1.Default.Save();
+                this.export_courbe(1);
+                this.export_courbe(2);
+                this.export_courbe(3);
+                this.export_courbe(4);
+                this.export_courbe(5);
+                this.export_courbe(6);
+                this.export_courbe(7);
+                this.export_courbe(8);
+            }
+        }
+
+        private void export_courbe(int numcourbe)
+        {
+            string pathExportC = Settings1.Default.pathExportC1;
+            pathExportC = pathExportC.Substring(0, pathExportC.Length - 4) + "_" + numcourbe.ToString() + ".txt";
+            try
+            {
+                string text = "* Création :" + DateTime.Now.ToString("dd/MM/yy HH:mm") + "\r\n* Avec : " + this.titre_form + "\r\n";
+                string text3 = "* !!! Usage non commercial !!! \r\n ";
+                string text2 = "* Appli: " + Path.GetFileNameWithoutExtension(Settings1.Default.pathAppli) + " Courbe: " + numcourbe.ToString();
+                this.fichieraW = new StreamWriter(pathExportC, true);
+                this.fichieraW.WriteLine(text + text3 + text2);
+                Form1.fresponse[] fresponseArray = this.dspiycurve(numcourbe, 0, 0, 0);
+                double num = 0.0;
+                int index = 0;
+                double y = 0.0;
+                double num4 = 0.0;
+                double num5 = 0.0;
+                string str = "";
+                string str2 = "";
+                string str3 = "";
+                while (num < 10.0)
+                {
+                    y += 0.01;
+                    index++;
+                    num = Math.Exp(y);
+                }
+                while (num < 20000.0)
+                {
+                    y += 0.01;
+                    index++;
+                    num = Math.Exp(y);
+                    num4 = fresponseArray[index].magnitude;
+                    num5 = fresponseArray[index].phase;
+                    str2 = num4.ToString();
+                    str2 = str2.Replace(",", ".");
+                    str3 = num5.ToString();
+                    str3 = str3.Replace(",", ".");
+                    str = num.ToString();
+                    str = str.Replace(",", ".");
+                    StreamWriter fichieraW = this.fichieraW;
+                    string[] textArray1 = new string[] { str, " ", str2, " ", str3 };
+                    fichieraW.WriteLine(string.Concat(textArray1));
+                }
+                this.fichieraW.Close();
+            }
+            catch
+            {
+                this.labelInfoParamuc.Text = "erreur export courbes";
+            }
+        }
+    }
+}

@@ -1,0 +1,1290 @@
+using System;
+using System.Windows.Forms;
+using System.Net.Sockets;
+
+using ZedGraph;
+
+namespace loader1
+{
+    public partial class Form1 : Form
+    {
+ 
+      #region studio
+
+
+        private void CrossEq(int groupeb)
+        {
+            int gr;
+            string channel;
+            string gr_text;
+            
+            int ench;
+
+        
+         switch (type_appli)
+         {
+              case 5:
+ 
+                    double retj=fs/1000;
+                    double resj=((double)numericUpDownDelayT1.Value / retj);
+                     labelDelayT1.Text = "Delai T1= " + resj.ToString("0.0000") + " ms";
+    
+                    double retk=fs/1000;
+                    double resk=((double)numericUpDownDelayT2.Value / retk);
+                     labelDelayT2.Text = "delai T2= " + resk.ToString("0.0000") + " ms";
+
+                    break;
+
+
+             }
+
+
+            //mettre en filtrage au démarage du soft
+            //----Lecture Crossover (avant modif apppli)
+
+
+            if (modifappli != 0)
+            {
+               
+                // transfert des valeurs EQ en mémoires
+
+                for (int i = 0; i < 12; i++)
+                {
+                    freq[i+1] = (double)f_voie[i].Value;
+                    q[i+1] = (double)q_voie[i].Value;
+                    boost[i+1] = (double)boost_voie[i].Value;
+                    typeEq[i+1] = type_voie[i].SelectedItem.ToString();
+                }
+
+                int chisto;
+                int chisto1 = 0;
+                int chisto2 = 0;
+                int chisto3 = 0;
+
+                int chisto0;
+
+
+              for (chisto0 = 1; chisto0 < 13; chisto0++)
+              {
+
+                  if (chisto0 == 1)
+                  {
+                      chisto1 = 2;
+                      chisto2 = 1;
+                      chisto3 = 1;
+                  }
+
+                  if (chisto0 == 5)
+                  {
+                      chisto1 = 3;
+                      chisto2 = 1;
+                      chisto3 = 2;
+                  }
+
+                  if (chisto0 == 9)
+                  {
+                      chisto1 = 4;
+                      chisto2 = 1;
+                      chisto3 = 3;
+                  }
+
+
+                  ench = chisto1 + (voie * 4);
+                  channel = ench.ToString();
+
+                
+                  if (chisto3 == groupeb)
+                  {
+                      switch (typeEq[chisto0])
+                      {
+
+                          case "PEQ":
+                              calcul_PEQ(freq[chisto0], boost[chisto0], q[chisto0]);
+
+                              break;
+                          case "Low-Shelf":
+                              calcul_Low_Shelf(freq[chisto0], boost[chisto0], q[chisto0]);
+
+                              break;
+                          case "High-Shelf":
+                              calcul_High_Shelf(freq[chisto0], boost[chisto0], q[chisto0]);
+
+                              break;
+                          case "Low Pass":
+                              calcul_Low_Pass(freq[chisto0], q[chisto0]);
+
+                              break;
+                          case "High Pass":
+                              calcul_High_Pass(freq[chisto0], q[chisto0]);
+
+                              break;
+                          case "Band Pass":
+                              calcul_Band_Pass(freq[chisto0], q[chisto0]);
+
+                              break;
+                          case "Band Stop":
+                              calcul_Band_Stop(freq[chisto0], q[chisto0]);
+
+                              break;
+                          case "ButtW LP":
+                              calcul_butterworths_lowpass2(freq[chisto0], 0);
+
+                              break;
+                          case "ButtW HP":
+                              calcul_butterworths_highpass2(freq[chisto0], 0);
+
+                              break;
+                          case "Bessel LP":
+                              calcul_bessel_lowpass2((freq[chisto0] / 0.7861), 0, 0.5774);
+
+                              break;
+                          case "Bessel HP":
+                              calcul_bessel_highpass2((freq[chisto0] * 0.7891), 0, 0.5774);
+
+                              break;
+
+                          case "All Pass":
+                              calcul_All_Pass(freq[chisto0], boost[chisto0], q[chisto0]);
+
+                              break;
+
+                          case "Link-Transf":
+                               link_transform(LT_voies[chisto0]);
+
+                               break;
+                       }
+
+                      if (chisto1 == 3 || chisto1 == 7)
+                      {
+                          chisto = chisto2 + 4;
+
+                      }
+                      else
+                      {
+                          chisto = chisto2 + 2;
+
+                      }
+                      if (bypass_voie[chisto0 - 1].Checked == true)
+                      {
+                          //direct
+                           b0 = 1;
+                           b1 = 0;
+                           b2 = 0;
+                           a1 = 0;
+                           a2 = 0;
+
+                      }
+
+                      if (type_appli == 5)
+                      {
+                          GainLow1 = (double)numericUpDownLowGain1.Value;
+                          GainMid1 = (double)numericUpDownMidGain1.Value;
+                          GainHigh1 = (double)numericUpDownHiGain1.Value;
+
+                          chisto = chisto2;
+
+                          if (chisto0 == 1)
+                          {
+                              double retchi = Math.Pow(10, GainLow1 / 20);
+
+                              b0 = b0 * retchi;
+                              b1 = b1 * retchi;
+                              b2 = b2 * retchi;
+
+                          }
+
+                          if (chisto0 == 5)
+                          {
+                              double retchi = Math.Pow(10, GainMid1 / 20);
+
+                              b0 = b0 * retchi;
+                              b1 = b1 * retchi;
+                              b2 = b2 * retchi;
+
+                          }
+
+                          if (chisto0 == 9)
+                          {
+                              double retchi = Math.Pow(10, GainHigh1 / 20);
+
+                              b0 = b0 * retchi;
+                              b1 = b1 * retchi;
+                              b2 = b2 * retchi;
+
+                          }
+                          GainLow1 = GainMid1 = GainHigh1 = 0;
+
+                          if (chisto0 == 1 && checkBoxInvLow1.Checked)
+                          {
+                              b0 = 0 - b0;
+                              b1 = 0 - b1;
+                              b2 = 0 - b2;
+                          }
+                          if (chisto0 == 5 && checkBoxInvMid1.Checked)
+                          {
+                              b0 = 0 - b0;
+                              b1 = 0 - b1;
+                              b2 = 0 - b2;
+                          }                        
+                          if (chisto0 == 9 && checkBoxInvHi1.Checked)
+                          {
+                              b0 = 0 - b0;
+                              b1 = 0 - b1;
+                              b2 = 0 - b2;
+                          }
+                          
+                          
+                      }
+
+                      
+                      gr_text = "EQ1940Single" + channel + "0B" + chisto.ToString();
+                      ChAppli(gr_text, b0.ToString());
+
+                      gr_text = "EQ1940Single" + channel + "1B" + chisto.ToString();
+                      ChAppli(gr_text, b1.ToString());
+
+                      gr_text = "EQ1940Single" + channel + "2B" + chisto.ToString();
+                      ChAppli(gr_text, b2.ToString());
+
+                      gr_text = "EQ1940Single" + channel + "1A" + chisto.ToString();
+                      ChAppli(gr_text, a1.ToString());
+
+                      gr_text = "EQ1940Single" + channel + "2A" + chisto.ToString();
+                      ChAppli(gr_text, a2.ToString());
+                  }
+                  chisto2 = chisto2 + 1;
+              }
+
+                // ----- CrossOver filter ----
+
+                invers_phase = 0;
+
+                gr = 2 + (voie * 4);
+
+                if (type_appli == 5)
+                {
+                    gr = voie * 2 + 9; 
+                }
+
+                channel = gr.ToString();
+
+                gr_text = "EQ1940Single" + channel;
+
+
+
+                if (type_appli != 5)
+                {
+                    //Inversion de phase
+                    
+                    if (checkBoxInvLow1.Checked == true)
+                    {
+                        invers_phase = 1;
+                    }
+                    else {
+                        invers_phase = 0;
+
+                    }
+                }
+
+                    switch (comboBoxLowType.SelectedItem.ToString())
+                    {
+                        case "Link-Ril 12":
+                             LPLinkRil12(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Link-Ril 24":
+                             LPLinkRil24(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Link-Ril 36":
+                             LPLinkRil36(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Link-Ril 48":
+                             LPLinkRil48(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Butterw 12":
+                             LPbutterworths12(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Butterw 18":
+                             LPbutterworths18(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Butterw 24":
+                            LPbutterworths24(gr_text, 1, FreqLow1, GainLow1);
+                            break;
+                        case "Bessel   12":
+                             LPbessel12(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Bessel   18":
+                            LPbessel18(gr_text, 1, FreqLow1, GainLow1);
+                            break;
+                        case "Bessel   24":
+                            LPbessel24(gr_text, 1, FreqLow1, GainLow1);
+                            break;
+                        case "Bessel   36":
+                            LPbessel36(gr_text, 1, FreqLow1, GainLow1);
+                            break;
+                        case "Bessel   3x2":
+                             LPbessel3x2(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Bessel    6A":
+                             LPbessel6A(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "Butterw 6A":
+                             LPbutterworths6A(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                        case "LR4+Butt2":
+                            LPLinkRil24_Butt12(gr_text, 1, FreqLow1, GainLow1);
+                             break;
+                    }
+
+                
+
+
+                    // fin filtre LOW
+
+                    // ------filtre MID LOW
+
+                    gr = 3 + (voie * 4);
+                    if (type_appli == 5)
+                    {
+                        gr = voie * 2 + 10; 
+                    }
+                    channel = gr.ToString();
+
+                    gr_text = "EQ1940Single" + channel;
+                    if (type_appli != 5)
+                    {
+                        //Inversion de phase
+
+                        if (checkBoxInvMid1.Checked == true)
+                        {
+                            invers_phase = 1;
+                        }
+                        else
+                        {
+                            invers_phase = 0;
+
+                        }
+                    }
+                    // Counting Order to Adapt MidHigh
+                    int OMidLow = 0;
+
+                    
+                    if (type_appli != 5)
+                    {
+                        switch (comboBoxMidType.SelectedItem.ToString())
+                        {
+                            case "Link-Ril 12":
+                                HPLinkRil12(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 2;
+                                break;
+                            case "Link-Ril 24":
+                                HPLinkRil24(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 2;
+                                break;
+                            case "Link-Ril 36":
+                                HPLinkRil36(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 4;
+                                break;
+                            case "Link-Ril 48":
+                                HPLinkRil48(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 4;
+                                break;
+                            case "Butterw 12":
+                                HPbutterworths12(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow++;
+                                break;
+                            case "Butterw 18":
+                                HPbutterworths18(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 2;
+                                break;
+                            case "Butterw 24":
+                                HPbutterworths24(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 2;
+                                break;
+                            case "Bessel   12":
+                                HPbessel12(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow++;
+                                break;
+                            case "Bessel   18":
+                                HPbessel18(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 2;
+                                break;
+                            case "Bessel   24":
+                                HPbessel24(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 2;
+                                break;
+                            case "Bessel   36":
+                                HPbessel36(gr_text, 1, FreqMidL1, GainMid1);
+                                OMidLow = OMidLow + 3;
+                                break;
+                            default:
+                                break;
+                        }
+                    }
+
+
+
+                    // ------filtre MID HIGH
+					
+                    switch (comboBoxMidHType.SelectedItem.ToString())
+                    {
+                       case "Link-Ril 12":
+                            LPLinkRil12(gr_text, OMidLow + 1, FreqMidH1, 0);
+                         break;
+                        case "Link-Ril 24":
+                            LPLinkRil24(gr_text, OMidLow + 1, FreqMidH1, 0);
+                         break;
+                        case "Link-Ril 36":
+                            if (OMidLow < 4)
+                            {
+                                LPLinkRil36(gr_text, OMidLow + 1, FreqMidH1, 0);
+                                OMidLow = OMidLow + 4;
+                            }
+                            else
+                            {
+                                comboBoxMidHType.SelectedIndex = 0;
+                            }                            
+                         break;
+                        case "Link-Ril 48":
+                             if (OMidLow < 4)
+                             {
+                                  LPLinkRil48(gr_text, OMidLow + 1, FreqMidH1, 0);
+                                  OMidLow = OMidLow + 4;
+                             }
+                            else
+                            {
+                                comboBoxMidHType.SelectedIndex = 0;
+                            }
+    
+                         break;
+                        case "Butterw 12":
+                             LPbutterworths12(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                        case "Butterw 18":
+                             LPbutterworths18(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                        case "Butterw 24":
+                             LPbutterworths24(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                        case "Bessel   12":
+                             LPbessel12(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                         case "Bessel   18":
+                             LPbessel18(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                        case "Bessel   24":
+                             LPbessel24(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                        case "Bessel   36":
+                             LPbessel36(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                        case "Bessel   3x2":
+                             LPbessel3x2(gr_text, OMidLow + 1, FreqMidH1, 0);
+                             break;
+                         case "Bessel    6A":
+                             LPbessel6A(gr_text, 1, FreqMidH1, 0);
+                             break;
+                        case "Butterw 6A":
+                              LPbutterworths6A(gr_text, 1, FreqMidH1, 0);
+                              break;
+                        case "LR4+Butt2":
+                               LPLinkRil24_Butt12(gr_text, 1, FreqMidH1, 0);
+                             break;
+
+                   }
+
+                    // fin filtre mid high
+                    gr = 4 + (voie * 4);
+                    channel = gr.ToString();
+
+                    gr_text = "EQ1940Single" + channel;
+
+                    if (type_appli != 5)
+                    {
+                        //Inversion de phase
+                        if (checkBoxInvHi1.Checked == true)
+                        {
+                            invers_phase = 1;
+                        }
+                        else
+                        {
+                            invers_phase = 0;
+
+                        }
+                    }
+
+                    if (type_appli != 5)
+                    {
+                        switch (comboBoxHiType.SelectedItem.ToString())
+                        {
+                                case "Link-Ril 12":
+                                    HPLinkRil12(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Link-Ril 24":
+                                    HPLinkRil24(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Link-Ril 36":
+                                    HPLinkRil36(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Link-Ril 48":
+                                    HPLinkRil48(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Butterw 12":
+                                    HPbutterworths12(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Butterw 18":
+                                    HPbutterworths18(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Butterw 24":
+                                    HPbutterworths24(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Bessel   12":
+                                    HPbessel12(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Bessel   18":
+                                    HPbessel18(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Bessel   24":
+                                    HPbessel24(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                case "Bessel   36":
+                                    HPbessel36(gr_text, 1, FreqHigh1, GainHigh1);
+                                    break;
+                                default:
+                                    break;
+                            }
+
+                    }
+                    // ------fin filtre high
+                
+					invers_phase = 0;
+					flagcourbe[voie * 4 + 1 + groupeb] = 1;
+					
+				
+                    //POUR AFFICHAGE DES COURBES
+                     reloadcourbe(2);
+
+                    //pour stockage des filtres Xover modifiés
+                    save_studio();
+            }
+        }
+
+        private void numericUpDownLowFreq1_ValueChanged(object sender, EventArgs e)
+        {
+            FreqLow1 = (double)numericUpDownLowFreq1.Value;
+            CrossEq(1);
+        }
+
+        private void numericUpDownLowGain1_ValueChanged(object sender, EventArgs e)
+        {
+            GainLow1 = (double)numericUpDownLowGain1.Value;
+            CrossEq(1);
+        }
+
+        private void numericUpDownMidLFreq1_ValueChanged(object sender, EventArgs e)
+        {
+            FreqMidL1 = (double)numericUpDownMidLFreq1.Value;
+            CrossEq(2);
+        }
+
+        private void numericUpDownMidHFreq1_ValueChanged(object sender, EventArgs e)
+        {
+            FreqMidH1 = (double)numericUpDownMidHFreq1.Value; ;
+            CrossEq(2);
+        }
+
+        private void numericUpDownHiFreq1_ValueChanged(object sender, EventArgs e)
+        {
+            FreqHigh1 = (double)numericUpDownHiFreq1.Value;
+            CrossEq(3);
+        }
+
+        private void numericUpDownMidGain1_ValueChanged(object sender, EventArgs e)
+        {
+            GainMid1 = (double)numericUpDownMidGain1.Value;
+            CrossEq(2);
+
+        }
+
+        private void numericUpDownHiGain1_ValueChanged(object sender, EventArgs e)
+        {
+            GainHigh1 = (double)numericUpDownHiGain1.Value;
+            CrossEq(3);
+        }
+      
+
+        private void VoieType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string tt = (string)((ComboBox)sender).Tag;
+            CrossEq((Convert.ToInt16((tt))));
+
+            if (modifappli == 1)
+            {
+                //lecture de la config du Studio 
+                //choix user Peak EQ,Low Shelf,etc...
+              
+                lecture_studio();
+            }
+
+
+        }
+
+        private void Delai_Voie_ValueChanged(object sender, EventArgs e)
+        {
+            string tt = (string)((NumericUpDown)sender).Tag;
+
+            int tf = (Convert.ToInt16((tt)));
+
+            decimal val = new decimal(0);
+            // MultCtrlDelGrowAlgxx
+            int ench = tf + (voie * 3);
+            string channel = ench.ToString();
+
+            double retk = fs / 1000;
+
+            if (tf == 3)
+            {
+                double resk = ((double)numericUpDownDelaiLow1.Value / retk);
+                labeldelaisLow.Text = resk.ToString("0.000") + " ms";
+                val = numericUpDownDelaiLow1.Value;
+                val++;
+            }
+
+            if (tf == 2)
+            {
+                double resk = ((double)numericUpDownDelaiMid1.Value / retk);
+                labeldelaisMid.Text = resk.ToString("0.000") + " ms";
+                val = numericUpDownDelaiMid1.Value;
+                val++;
+
+            }
+
+            if (tf == 1)
+            {
+                double resk = ((double)numericUpDownDelaiHigh1.Value / retk);
+                labeldelaisHigh.Text = resk.ToString("0.000") + " ms";
+                val = numericUpDownDelaiHigh1.Value;
+                val++;
+
+            }
+
+            if (modifappli != 0)
+            {
+                ChAppli("MultCtrlDelGrowAlg" + channel, val.ToString());
+
+                //pour stockage des filtres Xover modifiés
+                save_studio();
+            }
+
+        }
+
+        private void numericUpDownDelaiGlobal_ValueChanged(object sender, EventArgs e)
+        {
+            double retk = fs / 1000;
+            decimal val = new decimal(0);
+
+            double resk = ((double)numericUpDownDelaiGlobal.Value / retk);
+            labelDelaiGlobal.Text = resk.ToString("0.000") + " ms"; 
+            
+            val = numericUpDownDelaiGlobal.Value;
+            val++;
+
+       
+            if (modifappli != 0 && numericUpDownDelaiGlobal.Visible)
+            {
+                ChAppli("MultCtrlDelGrowAlg7", val.ToString());
+
+                //pour stockage des filtres Xover modifiés
+                save_studio();
+            }
+            
+        }
+
+        private void numericUpDownDelayT1_ValueChanged(object sender, EventArgs e)
+        {
+            decimal val = new decimal(0);
+   
+
+
+            int ench = 7 + (voie * 2);
+  
+            string channel = ench.ToString();
+
+            val = numericUpDownDelayT1.Value;
+            val++;
+            if (modifappli != 0)
+            {
+                ChAppli("MultCtrlDelGrowAlg" + channel, val.ToString());
+            }
+
+            CrossEq(1);
+           
+
+        }
+
+
+        private void numericUpDownDelayT2_ValueChanged_1(object sender, EventArgs e)
+        {
+            decimal val = new decimal(0);
+
+            int ench = 8 + (voie * 2);
+
+            string channel = ench.ToString();
+
+            val = numericUpDownDelayT2.Value;
+            val++;
+            if (modifappli != 0)
+            {
+                ChAppli("MultCtrlDelGrowAlg" + channel, val.ToString());
+            }
+            CrossEq(2);
+        }
+        
+        private void checkBoxEnaVoie(object sender, System.EventArgs e)
+        {
+            string tt = (string)((CheckBox)sender).Tag;
+            CrossEq((Convert.ToInt16((tt))));
+
+            if (modifappli != 0)
+            {
+
+                lecture_studio();
+
+            }
+        }
+
+        private bool EnableQ(string sl)
+        {
+            bool retb = false;
+            switch (sl)
+            {
+                case "PEQ":
+                    retb = true;
+
+                    break;
+                case "Low-Shelf":
+                    retb = true;
+                    break;
+                case "High-Shelf":
+                    retb = true;
+                    break;
+                case "Low Pass":
+                    retb = true;
+                    break;
+                case "High Pass":
+                    retb = true;
+                    break;
+                case "Band Pass":
+                    retb = true;
+                    break;
+                case "Band Stop":
+                    retb = true;
+
+                    break;
+                case "ButtW LP":
+                    retb = false;
+                    break;
+                case "ButtW HP":
+                    retb = false;
+                    break;
+                case "Bessel LP":
+                    retb = false;
+                    break;
+                case "Bessel HP":
+                    retb = false;
+                    break;
+                case "All Pass":
+                    retb = true;
+                    break;
+
+            }
+
+            return retb;
+        }
+
+        private bool EnableBoost(string sl)
+        {
+            bool retb = false;
+            switch (sl)
+            {
+                case "PEQ":
+                    retb = true;
+
+                    break;
+                case "Low-Shelf":
+                    retb = true;
+                    break;
+                case "High-Shelf":
+                    retb = true;
+                    break;
+                case "Low Pass":
+                    retb = false;
+                    break;
+                case "High Pass":
+                    retb = false;
+                    break;
+                case "Band Pass":
+                    retb = false;
+                    break;
+                case "Band Stop":
+                    retb = false;
+
+                    break;
+                case "ButtW LP":
+                    retb = false;
+                    break;
+                case "ButtW HP":
+                    retb = false;
+                    break;
+                case "Bessel LP":
+                    retb = false;
+                    break;
+                case "Bessel HP":
+                    retb = false;
+                    break;
+                case "All Pass":
+                    retb = true;
+                    break;
+
+            }
+
+            return retb;
+        }
+
+        private void Freq_PEQ_Voie_ValueChanged(object sender, EventArgs e)
+        {
+            string tt = (string)((NumericUpDown)sender).Tag;
+            CrossEq((Convert.ToInt16((tt))));
+
+        }
+
+        private void Q_PEQ_Voie_ValueChanged(object sender, EventArgs e)
+        {
+            string tt = (string)((NumericUpDown)sender).Tag;
+            CrossEq((Convert.ToInt16((tt))));
+        }
+
+        private void Boost_PEQ_Voie_ValueChanged(object sender, EventArgs e)
+        {
+            string tt = (string)((NumericUpDown)sender).Tag;
+            CrossEq((Convert.ToInt16((tt))));
+        }
+
+        private void ButtonBiquad1_Click(object sender, EventArgs e)
+        {
+            int gri=1;
+            string tt = (string)((Button)sender).Tag;
+            int tf = (Convert.ToInt16((tt)));
+
+            string resl = "20 1 20 1";
+
+            if (LT_voies[tf].Length >= 8)
+            {
+                resl = LT_voies[tf];
+
+            }
+
+            FormLinkTransf dlg = new FormLinkTransf(resl);
+
+            dlg.Owner = (Form)this;
+            dlg.ShowDialog();
+            if (retstring != null)
+            {
+                LT_voies[tf] = retstring;
+
+                //pour mise à jour Xo,ver
+                if (tf > 4)
+                {
+                    gri = 2;
+                }
+                if (tf > 8)
+                {
+                    gri = 3;
+
+                }
+
+                CrossEq(gri);  
+            }
+
+        }
+
+        private void Type_PEQ_Voie_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+            string tt = (string)((ComboBox)sender).Tag;
+            CrossEq((Convert.ToInt16((tt))));
+
+            if (modifappli == 1)
+            {
+                //lecture de la config du Studio 
+                //choix user Peak EQ,Low Shelf,etc...
+                lecture_studio();
+            }
+        }
+
+        private void checkBoxInvLow1_CheckedChanged(object sender, EventArgs e)
+        {
+            CrossEq(1);
+        }
+
+        private void checkBoxInvMid1_CheckedChanged(object sender, EventArgs e)
+        {
+            CrossEq(2);
+        }
+
+        private void checkBoxInvHi1_CheckedChanged(object sender, EventArgs e)
+        {
+            CrossEq(3);
+        }
+
+
+
+        //--------calculteur de coef butterworth passe-bas 
+        private void calcul_butterworths_lowpass2(double freq, double gain)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+            double alpha = sinu / (2 * (1 / Math.Pow(2, 0.5))); //q=0.707 pour reponse plate
+            a0 = 1 + alpha;
+
+            a1 = -(2 * cosi) / a0;
+            a2 = (1 - alpha) / a0;
+
+            b1 = ((1 - cosi) / (a0)) * Math.Pow(10, gain / 20);
+            b0 = b1 / 2;
+            b2 = b0;
+        }
+
+        //--------calculteur de coef butterworth passe-haut
+
+        private void calcul_butterworths_highpass2(double freq, double gain)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+            double alpha = sinu / (2 * (1 / Math.Pow(2, 0.5))); //q=0.707 pour reponse plate
+            a0 = 1 + alpha;
+
+            a1 = -(2 * cosi) / a0;
+            a2 = (1 - alpha) / a0;
+
+            b1 = (-(1 + cosi) / (a0)) * Math.Pow(10, gain / 20);
+            b0 = -b1 / 2;
+            b2 = b0;
+        }
+
+        //--------calculteur de coef butterworth passe-bas 
+
+        
+        private void calcul_butterworths_lowpass1(double freq, double gain)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+            gain = Math.Pow(10, gain / 20);
+
+            a0 = sinu + cosi + 1;
+
+            b2 = 0;
+            a2 = 0;
+
+            a1 = (sinu - cosi - 1) / a0;
+            b0 = (gain * sinu) / a0;
+            b1 = (gain * sinu) / a0;
+
+        }
+
+        //--------calculteur de coef butterworth passe-haut
+
+        private void calcul_butterworths_highpass1(double freq, double gain)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+            gain = Math.Pow(10, gain / 20);
+
+            a0 = sinu + cosi + 1;
+
+            b2 = 0;
+            a2 = 0;
+
+            a1 = (sinu - cosi - 1) / a0;
+            b0 = (gain * (1 + cosi)) / a0;
+            b1 = -(gain * (1 + cosi)) / a0;
+        }
+
+        //--------calculateur du all_pass  coef phase 90°
+        private void calcul_butterworths_allpass1(double freq, double gain)
+        {
+            gain = Math.Pow(10, gain / 20);
+
+            a1 = Math.Pow(2.7, -2 * Math.PI * freq / fs);
+
+            b0 = -gain * a1;
+            b1 = (gain);
+            a0 = a2 = b2 = 0;
+        }
+
+        //--------calculteur de coef butterworth passe-bas : ordre inf à 2
+        private void calcul_butterworths_lowpassH(double freq, double gain, double orderindex, double ix)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+
+            double ql = (Math.PI / orderindex) * (ix + 0.5D);
+            double alpha = sinu / (2 * (1 / (2 * Math.Sin(ql))));
+            a0 = 1 + alpha;
+
+            a1 = -(2 * cosi) / a0;
+            a2 = (1 - alpha) / a0;
+
+            b1 = ((1 - cosi) / (a0)) * Math.Pow(10, gain / 20);
+            b0 = b1 / 2;
+            b2 = b0;
+
+        }
+
+        //--------calculteur de coef butterworth passe-hautt : ordre inf à 2
+        private void calcul_butterworths_highpassH(double freq, double gain, double orderindex, double ix)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+
+            double ql = (Math.PI / orderindex) * (ix + 0.5D);
+            double alpha = sinu / (2 * (1 / (2 * Math.Sin(ql))));
+            a0 = 1 + alpha;
+
+            a1 = -(2 * cosi) / a0;
+            a2 = (1 - alpha) / a0;
+
+            b1 = (-(1 + cosi) / (a0)) * Math.Pow(10, gain / 20);
+            b0 = -b1 / 2;
+            b2 = b0;
+
+
+
+
+        }
+
+        //calculateur pour filtres bessel passe-bas : ordre 2
+        private void calcul_bessel_lowpass2(double freq, double gain, double q)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+
+            double alpha = sinu / (2 * q);
+
+            a0 = 1 + alpha;
+
+            a1 = -(2 * cosi) / a0;
+            a2 = (1 - alpha) / a0;
+
+            b1 = ((1 - cosi) / (a0)) * Math.Pow(10, gain / 20);
+            b0 = b1 / 2;
+            b2 = b0;
+        }
+
+        //calculateur pour filtres bessel passe-haut : ordre 2
+        private void calcul_bessel_highpass2(double freq, double gain, double q)
+        {
+            double w = 2 * Math.PI * freq / fs;
+            double sinu = Math.Sin(w);
+            double cosi = Math.Cos(w);
+
+            double alpha = sinu / (2 * q);
+
+            a0 = 1 + alpha;
+
+            a1 = -(2 * cosi) / a0;
+            a2 = (1 - alpha) / a0;
+
+            b1 = (-(1 + cosi) / (a0)) * Math.Pow(10, gain / 20);
+            b0 = -b1 / 2;
+            b2 = b0;
+        }
+
+        //calculateur peak EQ
+
+        private void calcul_PEQ(double freq, double boost, double q)
+        {
+
+            double gain = 0;
+            double PI2 = Math.PI;
+            if (q == 0)
+                q = 0.01;
+            if (boost == 0)
+            {//Fix for 0 value bug
+                b0 = Math.Pow(10, gain / 20);
+                b1 = 0;
+                b2 = 0;
+                a1 = 0;
+                a2 = 0;
+                return;
+
+            }
+            double A = Math.Pow(10, boost / 40);
+            double w0 = 2 * PI2 * freq / fs;
+            double cos_w0 = Math.Cos(w0);
+            double alpha = Math.Sin(w0) / (2 * q);
+            a0 = (1 + (alpha / A));
+            a1 = -(2 * cos_w0) / a0;
+            a2 = (1 - (alpha / A)) / a0;
+            double g = Math.Pow(10, gain / 20) / a0;
+            b0 = (1 + (alpha * A)) * g;
+            b1 = -(2 * cos_w0) * g;
+            b2 = (1 - (alpha * A)) * g;
+
+        }
+
+        //Low-Shelf EQ
+
+        private void calcul_Low_Shelf(double freq, double boost, double q)
+        {
+
+
+
+            double w0 = 2 * Math.PI * freq / fs;
+            double A = Math.Pow(10, boost / 40);
+            double SinW0 = Math.Sin(w0);
+            double CosW0 = Math.Cos(w0);
+            double alpha = SinW0 / (2 * q);
+            double beta = 2 * Math.Sqrt(A) * alpha;
+
+            a0 = A + 1 + (A - 1) * CosW0 + beta;
+
+            a1 = -2 * ((A - 1) + (A + 1) * CosW0) / a0;
+            a2 = (A + 1 + (A - 1) * CosW0 - beta) / a0;
+            b0 = A * (A + 1 - (A - 1) * CosW0 + beta) / a0;
+            b1 = 2 * A * ((A - 1) - (A + 1) * CosW0) / a0;
+            b2 = A * (A + 1 - (A - 1) * CosW0 - beta) / a0;
+
+
+        }
+
+        //High-Shelf EQ
+
+        private void calcul_High_Shelf(double freq, double boost, double q)
+        {
+
+            double w0 = 2 * Math.PI * freq / fs;
+            double A = Math.Pow(10, boost / 40);
+            double SinW0 = Math.Sin(w0);
+            double CosW0 = Math.Cos(w0);
+            double alpha = SinW0 / (2 * q);
+            double beta = 2 * Math.Sqrt(A) * alpha;
+
+            a0 = A + 1 - (A - 1) * CosW0 + beta;
+
+            a1 = 2 * ((A - 1) - (A + 1) * CosW0) / a0;
+            a2 = (A + 1 - (A - 1) * CosW0 - beta) / a0;
+            b0 = A * (A + 1 + (A - 1) * CosW0 + beta) / a0;
+            b1 = -2 * A * ((A - 1) + (A + 1) * CosW0) / a0;
+            b2 = A * (A + 1 + (A - 1) * CosW0 - beta) / a0;
+        }
+
+        //Low-pass EQ
+
+        private void calcul_Low_Pass(double freq, double q)
+        {
+
+            double w0 = 2 * Math.PI * freq / fs;
+            double SinW0 = Math.Sin(w0);
+            double CosW0 = Math.Cos(w0);
+            double alpha = SinW0 / (2 * q);
+            a0 = 1 + alpha;
+
+            a1 = -2 * CosW0 / a0;
+            a2 = (1 - alpha) / a0;
+
+            b0 = (1 - CosW0) / 2 / a0;
+            b1 = (1 - CosW0) / a0;
+            b2 = b0;
+        }
+
+        //High-pass EQ
+
+        private void calcul_High_Pass(double freq, double q)
+        {
+            double w0 = 2 * Math.PI * freq / fs;
+            double SinW0 = Math.Sin(w0);
+            double CosW0 = Math.Cos(w0);
+            double alpha = SinW0 / (2 * q);
+            a0 = 1 + alpha;
+
+            a1 = -2 * CosW0 / a0;
+            a2 = (1 - alpha) / a0;
+
+
+            b0 = (1 + CosW0) / 2 / a0;
+            b1 = -(1 + CosW0) / a0;
+            b2 = b0;
+        }
+
+        //Band-Pass
+
+        private void calcul_Band_Pass(double freq, double q)
+        {
+            double w0 = 2 * Math.PI * freq / fs;
+            double SinW0 = Math.Sin(w0);
+            double CosW0 = Math.Cos(w0);
+            double alpha = SinW0 / (2 * q);
+            a0 = 1 + alpha;
+
+            a1 = -2 * CosW0 / a0;
+            a2 = (1 - alpha) / a0;
+
+
+            b0 = alpha / a0;
+            b1 = 0;
+            b2 = -alpha / a0;
+        }
+
+        //Band Stop
+
+        private void calcul_Band_Stop(double freq, double q)
+        {
+            double w0 = 2 * Math.PI * freq / fs;
+            double SinW0 = Math.Sin(w0);
+            double CosW0 = Math.Cos(w0);
+            double alpha = SinW0 / (2 * q);
+            a0 = 1 + alpha;
+
+            a1 = -2 * CosW0 / a0;
+            a2 = (1 - alpha) / a0;
+
+
+            b0 = 1 / a0;
+            b1 = -2 * CosW0 / a0;
+            b2 = 1 / a0;
+        }
+
+        //All-Pass EQ
+
+        private void calcul_All_Pass(double freq, double boost, double q)
+        {
+            double PI2 = Math.PI;
+
+            if (q == 0)
+                q = 0.01;
+            double gain = Math.Pow(10, boost / 20);
+            double w0 = 2 * PI2 * freq / fs;
+            double cos_w0 = Math.Cos(w0);
+            double SinW0 = Math.Sin(w0);
+            double alpha = SinW0 / (2 * q);
+            double xl = 1 + alpha;
+            b0 = gain * (1 - alpha) / xl;
+            b1 = gain * (-2 * cos_w0) / xl;
+            b2 = gain * (1 + alpha) / xl;
+            a1 = -2 * cos_w0 / xl;
+            a2 = (1 - alpha) / xl;
+
+        }
+
+        #endregion
+
+
+    }
+}
