@@ -85,13 +85,13 @@ namespace loader1
                                     comboBoxLED3.SelectedIndex = Convert.ToInt16(valeurs[2]);
                                         break;
                                 case "D01_RELAI":
-                                            if(taldano==0)
+                                            if(dspiy==0)
                                             {
                                             comboBoxRelai.Items.Clear();
                                             comboBoxRelai.Items.Insert(0, "OFF");
                                             comboBoxRelai.Items.Insert(1, "ON ");
                                             }
-                                             if(taldano==2)
+                                             if(dspiy==2)
                                              {
                                             comboBoxRelai.Items.Clear();
                                             comboBoxRelai.Items.Insert(0, "Analog 1");
@@ -126,7 +126,7 @@ namespace loader1
                                         if (adr_mux != 255)
                                         {
 
-                                                if(taldano==0)
+                                                if(dspiy==0)
                                                 {
                                                 comboBoxDin.Items.Clear();
                                                 comboBoxDin.Items.Insert(0, "Input Analog ");
@@ -137,7 +137,7 @@ namespace loader1
                                                 comboBoxDin.Items.Insert(5, "Input TosLink + Out");
                                                 labelAppliType.Text = "App Input Mux";
                                                 }
-                                                if(taldano==2)
+                                                if(dspiy==2)
                                                 {
                                                 comboBoxDin.Items.Clear();
                                                 comboBoxDin.Items.Insert(0, "Input Analog ");

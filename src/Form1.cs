@@ -24,12 +24,6 @@ namespace loader1
         private string log_error = "\r\nJournal des erreurs: \r\n";
 
 		// définition des variables globales (général)
-		struct fresponse
-		{
-			public double gain;
-			public double phase;
-			public double freq;
-		};
 
 
         
@@ -550,6 +544,11 @@ namespace loader1
         private System.Windows.Forms.Button buttonWriteFirmware;
         private System.Windows.Forms.Label lableFlash;
         private System.Windows.Forms.ProgressBar progressBarFlash;
+        private System.Windows.Forms.TrackBar SliderLOW;
+        private System.Windows.Forms.TrackBar SliderMID;
+        private System.Windows.Forms.TrackBar SliderHIGH;
+        private System.Windows.Forms.TrackBar SliderT1;
+        private System.Windows.Forms.TrackBar SliderT2;
 
         public Form1(String[] args)
         {

@@ -1,0 +1,120 @@
+// Test helpers: start the program's main window as Program.Main does, on a copy of the test
+// application, and reach Form1's private members and modal dialogs.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using loader1;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace loader1.Tests
+{
+    internal static class Appli
+    {
+        public static readonly string Data = Trouve("data");
+
+        static Appli()
+        {
+            Settings1.Default.portcom = "";
+            Settings1.Default.GestionCoef = 1;
+            Settings1.Default.offsetC1 = 0;
+        }
+
+        private static string Trouve(string nom)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, nom)))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            }
+            return Path.Combine(dir, nom);
+        }
+
+        // copies the test application (.apd and .deq) into a new folder and returns the .apd
+        public static string Copie(string nom = "appli")
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "loader1-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(Data, nom + ".*"))
+            {
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            }
+            return Path.Combine(dir, nom + ".apd");
+        }
+
+        public static Form1 Demarre(string apd, params string[] args)
+        {
+            Settings1.Default.pathAppli = apd;
+            Settings1.Default.Save();
+            Form1 f = new Form1(args);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public static void Ferme(this Form1 f)
+        {
+            f.Ctl<Button>("buttonEnregister").Enabled = false;
+            f.Close();
+            f.Dispose();
+        }
+
+        public static object Appel(this Form1 f, string methode, params object[] args)
+        {
+            return typeof(Form1).GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, args);
+        }
+
+        public static void Clic(this Form1 f, string handler)
+        {
+            f.Appel(handler, f, EventArgs.Empty);
+        }
+
+        public static T Champ<T>(this Form1 f, string nom)
+        {
+            return (T)typeof(Form1).GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        public static void Pose(this Form1 f, string nom, object valeur)
+        {
+            typeof(Form1).GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, valeur);
+        }
+
+        public static T Ctl<T>(this Form1 f, string nom) where T : Control
+        {
+            return (T)f.Controls.Find(nom, true)[0];
+        }
+
+        // answers the next modal dialog (a message box) with the given result
+        public static void Repond(DialogResult reponse)
+        {
+            Timer t = new Timer();
+            t.Interval = 300;
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal)
+                    {
+                        t.Stop();
+                        f.DialogResult = reponse;
+                        return;
+                    }
+                }
+            };
+            t.Start();
+        }
+
+        // value of one line of the application file: "name address value"
+        public static string Valeur(string apd, string nom)
+        {
+            foreach (string line in File.ReadAllLines(apd))
+            {
+                string[] mots = line.Split(' ');
+                if (mots[0] == nom) return mots[mots.Length - 1];
+            }
+            return null;
+        }
+    }
+}
