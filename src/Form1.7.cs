@@ -433,7 +433,7 @@ namespace loader1
 
             string link = Settings1.Default.pathFirmware;
             // The file's path comes from saved settings.
-            firmwarestream = System.IO.File.Open(link, FileMode.Open);
+            firmwarestream = System.IO.File.OpenRead(link);
             System.IO.BinaryReader MonFichierBin = null;
             MonFichierBin = new System.IO.BinaryReader(firmwarestream);
             lableFlash.Text = "fichier ouvert";
