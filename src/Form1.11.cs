@@ -237,7 +237,6 @@ namespace loader1
             // CMD_WRITE_PRESET
             this.out_dsp(0x84, preset, 12, buff);
             ChAppli("LastPreset:", preset.ToString());
-            buttonWritePreset.Enabled = true; // la RAM du DSPiy n'a pas changé
             labelLastPreset.Text = "Enregistré sous Preset: " + preset.ToString();
             this.Lecture_noms_preset_from_DSPIY();
         }
