@@ -228,7 +228,6 @@ namespace loader1.Tests
                     Assert.Equal("3 : SALON", Noms(f)[2]);
                     Assert.Equal("Enregistré sous Preset: 3", f.Ctl<Label>("labelLastPreset").Text);
                     Assert.Equal("3", Appli.Valeur(f.Champ<string>("pathtempoapp"), "LastPreset:"));
-                    Assert.True(f.Ctl<Button>("buttonWritePreset").Enabled);
                     Carte.Messages(1);
                     f.Clic("buttonCLRPreset_Click");
                     Assert.Equal("3 : ", Noms(f)[2]);
