@@ -504,6 +504,7 @@ namespace loader1
 			bdspiy = 7 + voie * 2;
             sdspiy = bdspiy.ToString();
             cdelay = numericUpDownDelayT1.Value;
+            if (type_appli != 5) { sdspiy = "7"; cdelay = numericUpDownDelaiGlobal.Value; } // délai global hors Sous_Bess
             cdelay = cdelay + 1;
             ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
 			
