@@ -715,8 +715,8 @@ namespace loader1
                             break;
                         }
                     }
-                    num2 = (numArray2[index + 1] - numArray2[index]) / (numArray[index + 1] - numArray[index]);
-                    num2 = (num2 * (num6 - numArray[index])) + numArray2[index];
+                    num2 = (numArray2[index] - numArray2[index - 1]) / (numArray[index] - numArray[index - 1]);
+                    num2 = (num2 * (num6 - numArray[index - 1])) + numArray2[index - 1];
                     list.Add(num6, num2 + this.offsetImportMesure);
                 }
                 this.fcourbe[10] = list;
