@@ -1,0 +1,242 @@
+// Editing jobs run from the program's start: EQ, crossover, copy L/R, Param tab, curves,
+// coefficient choice, Infos tab, download link.
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using loader1;
+using Xunit;
+using ZedGraph;
+using Label = System.Windows.Forms.Label;
+
+namespace loader1.Tests
+{
+    public class EditTests
+    {
+        private static double D(string file, string nom)
+        {
+            return double.Parse(Appli.Valeur(file, nom), new CultureInfo("fr-FR"));
+        }
+
+        // valeur de la courbe au point le plus proche de la fréquence
+        private static double Y(IPointList l, double hz)
+        {
+            PointPair p = l[0];
+            for (int i = 0; i < l.Count; i++)
+                if (Math.Abs(l[i].X - hz) < Math.Abs(p.X - hz)) p = l[i];
+            return p.Y;
+        }
+
+        [Fact]
+        public void EqPeakGivesCoefficientsFilterFileAndCurve()
+        {
+            Form1 f = Appli.Demarre(Appli.Copie());
+            try
+            {
+                string apd = f.Champ<string>("pathtempoapp");
+                f.Ctl<NumericUpDown>("numericUpDownBoostPEQ6").Value = 6;
+                double w = 2 * Math.PI * 1000 / 96000, al = Math.Sin(w) / (2 * 1.41), A = Math.Pow(10, 6 / 40.0), a0 = 1 + al / A;
+                Assert.Equal((1 + al * A) / a0, D(apd, "EQ1940Single10B6"), 9);
+                Assert.Equal(-2 * Math.Cos(w) / a0, D(apd, "EQ1940Single11A6"), 9);
+                Assert.Equal((1 - al / A) / a0, D(apd, "EQ1940Single12A6"), 9);
+                Assert.Equal("6", Appli.Valeur(f.Champ<string>("pathtempodeq"), "1GLOBALBIQUAD_1_6_G"));
+                Assert.Equal(6, Y(f.Ctl<ZedGraphControl>("zg1").GraphPane.CurveList[0].Points, 1000), 0);
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void CrossoverFrequencyAndDelayGoToTheApplication()
+        {
+            Form1 f = Appli.Demarre(Appli.Copie());
+            try
+            {
+                string apd = f.Champ<string>("pathtempoapp");
+                f.Ctl<NumericUpDown>("numericUpDownLowFreq1").Value = 400;
+                double w = 2 * Math.PI * 400 / 96000, a0 = 1 + Math.Sin(w) / Math.Sqrt(2);
+                Assert.Equal(-2 * Math.Cos(w) / a0, D(apd, "EQ1940Single21A1"), 9);
+                Assert.Equal(D(apd, "EQ1940Single20B1"), D(apd, "EQ1940Single20B2"));
+                Assert.Equal(-6, Y(f.Ctl<ZedGraphControl>("zg2").GraphPane.CurveList[0].Points, 400), 0);
+                f.Ctl<NumericUpDown>("numericUpDownDelaiHigh1").Value = 48;
+                Assert.Equal("49", Appli.Valeur(apd, "MultCtrlDelGrowAlg1"));
+                Assert.Equal("0,500 ms", f.Ctl<Label>("labeldelaisHigh").Text);
+                Assert.Equal("48", Appli.Valeur(f.Champ<string>("pathtempodeq"), "1DELAY_HIGH"));
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void CopyLtoRGivesRTheFiltersOfL()
+        {
+            Form1 f = Appli.Demarre(Appli.Copie());
+            try
+            {
+                string apd = f.Champ<string>("pathtempoapp");
+                f.Ctl<NumericUpDown>("numericUpDownBoostPEQ6").Value = 6;
+                Appli.Repond(DialogResult.OK);
+                f.Clic("buttonCopyLtoR_Click");
+                Assert.Equal("6", Appli.Valeur(f.Champ<string>("pathtempodeq"), "2GLOBALBIQUAD_1_6_G"));
+                Assert.Equal(Appli.Valeur(apd, "EQ1940Single10B6"), Appli.Valeur(apd, "EQ1940Single50B6"));
+                f.Clic("buttonVoieR_Click");
+                Assert.Equal(6m, f.Ctl<NumericUpDown>("numericUpDownBoostPEQ6").Value);
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void CopyRtoLKeepsTheGlobalDelay()
+        {
+            Form1 f = Appli.Demarre(Appli.Copie());
+            try
+            {
+                string apd = f.Champ<string>("pathtempoapp");
+                f.Ctl<TabControl>("tabgeneral").SelectedIndex = 2;
+                f.Clic("buttonVoieR_Click");
+                f.Ctl<NumericUpDown>("numericUpDownDelaiGlobal").Value = 3;
+                Assert.Equal("4", Appli.Valeur(apd, "MultCtrlDelGrowAlg7"));
+                Appli.Repond(DialogResult.OK);
+                f.Clic("buttonCopyRtoL_Click");
+                Assert.Equal("3", Appli.Valeur(f.Champ<string>("pathtempodeq"), "1DELAY_GLOBAL"));
+                Assert.Equal("4", Appli.Valeur(apd, "MultCtrlDelGrowAlg7"));
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void BoardSettingsAreWrittenAndReadBack()
+        {
+            string apd = Appli.Copie();
+            Form1 f = Appli.Demarre(apd);
+            f.Ctl<ComboBox>("comboBoxLED1").SelectedIndex = 1;
+            f.Ctl<ComboBox>("comboBoxAutoSTB").SelectedIndex = 2;
+            Assert.Equal("1", Appli.Valeur(f.Champ<string>("pathtempoapp"), "D01_LED1"));
+            Assert.Equal("16", Appli.Valeur(f.Champ<string>("pathtempoapp"), "D01_AUTOSTB"));
+            f.Clic("buttonEnregister_Click");
+            f.Ferme();
+            f = Appli.Demarre(apd);
+            try
+            {
+                Assert.Equal(1, f.Ctl<ComboBox>("comboBoxLED1").SelectedIndex);
+                Assert.Equal(2, f.Ctl<ComboBox>("comboBoxAutoSTB").SelectedIndex);
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void CurvesAreExportedAndAMeasureIsImportedWithItsOffset()
+        {
+            string apd = Appli.Copie();
+            Form1 f = Appli.Demarre(apd);
+            try
+            {
+                f.Ctl<NumericUpDown>("numericUpDownBoostPEQ6").Value = 6;
+                Settings1.Default.pathExportC1 = Path.Combine(Path.GetDirectoryName(apd), "c.txt");
+                f.Appel("export_courbe", 1);
+                string[] pt = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(apd), "c_1.txt"))
+                    .Where(l => !l.Contains("*")).Select(l => l.Split(' '))
+                    .First(m => double.Parse(m[0], CultureInfo.InvariantCulture) > 1000);
+                Assert.Equal(6, double.Parse(pt[1], CultureInfo.InvariantCulture), 0);
+
+                Settings1.Default.pathImportC1 = Path.Combine(Appli.Data, "mesure.txt");
+                f.Ctl<NumericUpDown>("numericUpDownImportMesure").Value = 2;
+                PointPairList mes = f.Champ<PointPairList[]>("fcourbe")[10];
+                Assert.Equal(-1, Y(mes, 100), 1);
+                Assert.Equal(2, Y(mes, 350), 0);
+                Assert.Equal(2, Settings1.Default.offsetC1);
+            }
+            finally
+            {
+                Settings1.Default.offsetC1 = 0;
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void CoefficientChoiceRenamesTheTabsAndIsKept()
+        {
+            string apd = Appli.Copie();
+            Form1 f = Appli.Demarre(apd);
+            try
+            {
+                f.Ctl<CheckBox>("checkBoxCoefDS").Checked = false;
+                Assert.Equal("Inactif", f.Ctl<TabControl>("tabgeneral").TabPages[2].Text);
+                f.Ferme();
+                Settings1.Default.Reload();
+                Assert.Equal(0, Settings1.Default.GestionCoef);
+                f = Appli.Demarre(apd);
+                Assert.False(f.Ctl<CheckBox>("checkBoxCoefDS").Checked);
+                Assert.Equal("Inactif", f.Ctl<TabControl>("tabgeneral").TabPages[3].Text);
+            }
+            finally
+            {
+                f.Ferme();
+                Settings1.Default.GestionCoef = 1;
+                Settings1.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void InfosTabShowsPathsHeadsAndLog()
+        {
+            string apd = Appli.Copie();
+            Form1 f = Appli.Demarre(apd);
+            try
+            {
+                f.Ctl<TabControl>("tabgeneral").SelectedIndex = 5;
+                string t = f.Ctl<TextBox>("textBoxInfo").Text;
+                Assert.StartsWith(apd + "\r\n" + f.Ctl<Label>("labelFirmware").Text + "\r\n", t);
+                Assert.Contains("Fichier Appli APD :\r\nTypeApp: 2x3\r\nApp_FS: 96000", t);
+                Assert.Contains("Fichier DS DEQ : Version002", t);
+                Assert.Contains("Journal des erreurs", t);
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
+        public void DownloadLinkStartsTheBrowserOfTheRegistry()
+        {
+            string dir = Path.GetDirectoryName(Appli.Copie());
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", dir);
+            string sh = Path.Combine(dir, "nav.sh"), sortie = Path.Combine(dir, "out");
+            File.WriteAllText(sh, "#!/bin/sh\necho \"$@\" > " + sortie + "\n");
+            Process.Start("chmod", "+x " + sh).WaitForExit();
+            using (RegistryKey k = Registry.ClassesRoot.CreateSubKey("http\\shell\\open\\command"))
+            {
+                k.SetValue("", sh + " %1");
+            }
+            Form1 f = Appli.Demarre(Path.Combine(dir, "appli.apd"));
+            try
+            {
+                f.Appel("linkLabel1_LinkClicked", f, null);
+                for (int i = 0; i < 50 && !File.Exists(sortie); i++) Thread.Sleep(100);
+                Assert.Equal("http://www.dspiy.example/download.html", File.ReadAllText(sortie).Trim());
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+    }
+}
