@@ -196,6 +196,8 @@ namespace loader1
             if (MessageBox.Show(text, caption, MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 int voieTempo = voie;
+                voie = 1;
+                this.lecture_studio(); // nombres de biquads du canal R
                 voie = 0;
                 this.lecture_studio();
                 voie = 1;
