@@ -14,6 +14,16 @@ namespace loader1
             }
         }
 
+        // Mono enregistre vide un paramètre resté à sa valeur par défaut : tous réécrits avant l'enregistrement
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty p in this.Properties)
+            {
+                this[p.Name] = this[p.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("DSPiy.apd")]
         public string pathAppli
