@@ -385,6 +385,7 @@ namespace loader1
                 if (result == DialogResult.Cancel)
                 {
                     e.Cancel = true;
+                    return;
                 }
             }
             if (this.pathtempodeq != null)
