@@ -106,6 +106,34 @@ namespace loader1.Tests
             t.Start();
         }
 
+        // answers the next file dialog (Mono's managed Open/Save form) with the given path;
+        // gives up after 3 s, so that a dialog that never opens can't take another test's answer
+        public static void Fichier(string chemin)
+        {
+            Timer t = new Timer();
+            t.Interval = 300;
+            int essais = 0;
+            t.Tick += (s, e) =>
+            {
+                if (++essais > 10) t.Stop();
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.AcceptButton != null)
+                    {
+                        t.Stop();
+                        foreach (Control c in f.Controls)
+                        {
+                            ComboBox nom = c as ComboBox;
+                            if (nom != null && nom.DropDownStyle != ComboBoxStyle.DropDownList) nom.Text = chemin;
+                        }
+                        ((Button)f.AcceptButton).PerformClick();
+                        return;
+                    }
+                }
+            };
+            t.Start();
+        }
+
         // value of one line of the application file: "name address value"
         public static string Valeur(string apd, string nom)
         {
