@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
@@ -39,7 +40,7 @@ namespace loader1
         private double[] freq = new double[25];
         private double[] q = new double[25];
         private string[] typeEq = new string[25];
-        private string[] LT_voies = new string[16];
+        private string[] LT_voies = Enumerable.Repeat("20 1 20 1", 16).ToArray(); // Link-Transf "f0 q0 fp qp" des biquads de voie, neutre par défaut
         
         private double FreqLow1 = 500;
         private double FreqMidL1 = 500;
