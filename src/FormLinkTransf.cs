@@ -58,6 +58,7 @@ namespace loader1
             this.AcceptButton = buttonOK;
             this.CancelButton = buttonCancel;
             this.BackColor = Color.FromArgb(44, 47, 34);
+            this.ForeColor = Color.FromArgb(240, 227, 158);
             this.ClientSize = new Size(195, 182);
             this.Font = new Font("Microsoft Sans Serif", 10F);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
