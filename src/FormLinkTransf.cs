@@ -46,11 +46,13 @@ namespace loader1
             Button buttonOK = new Button();
             buttonOK.DialogResult = DialogResult.OK;
             buttonOK.Location = new Point(12, 145);
+            buttonOK.Size = new Size(75, 30);
             buttonOK.Text = "OK";
             buttonOK.Click += this.buttonOK_Click;
             Button buttonCancel = new Button();
             buttonCancel.DialogResult = DialogResult.Cancel;
             buttonCancel.Location = new Point(105, 145);
+            buttonCancel.Size = new Size(75, 30);
             buttonCancel.Text = "Annuler";
             buttonCancel.Click += this.buttonCancel_Click;
             this.Controls.Add(buttonOK);
@@ -59,7 +61,7 @@ namespace loader1
             this.CancelButton = buttonCancel;
             this.BackColor = Color.FromArgb(44, 47, 34);
             this.ForeColor = Color.FromArgb(240, 227, 158);
-            this.ClientSize = new Size(195, 182);
+            this.ClientSize = new Size(195, 190);
             this.Font = new Font("Microsoft Sans Serif", 10F);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
