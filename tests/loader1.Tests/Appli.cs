@@ -15,11 +15,10 @@ namespace loader1.Tests
     {
         public static readonly string Data = Trouve("data");
 
+        // each run starts with the settings of a first start (Mono keeps them under XDG_DATA_HOME)
         static Appli()
         {
-            Settings1.Default.portcom = "";
-            Settings1.Default.GestionCoef = 1;
-            Settings1.Default.offsetC1 = 0;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "loader1-" + Guid.NewGuid().ToString("N")));
         }
 
         private static string Trouve(string nom)
