@@ -142,6 +142,34 @@ namespace loader1.Tests
         }
 
         [Fact]
+        public void ImportsOfIrCodesConfigurationAndFilters()
+        {
+            string apd = Appli.Copie();
+            string autre = Path.Combine(Path.GetDirectoryName(apd), "autre.apd");
+            File.WriteAllText(autre, File.ReadAllText(apd).Replace("D01_VOLUME 0 -20", "D01_VOLUME 0 -35").Replace("D01_PRESET_NAME 46 SALON", "D01_PRESET_NAME 46 AUTRE"));
+            Form1 f = Appli.Demarre(apd);
+            try
+            {
+                Appli.Fichier(Path.Combine(Appli.Data, "telco.lir"));
+                f.Clic("buttonImportIR_Click");
+                Assert.Equal(7m, f.Ctl<NumericUpDown>("numericUpDownIRAdresse").Value);
+                Assert.Equal("22", Appli.Valeur(f.Champ<string>("pathtempoapp"), "D01_IR_MUTE"));
+                Appli.Fichier(autre);
+                f.Clic("importconfig_Click");
+                Assert.Equal(-35m, f.Ctl<NumericUpDown>("numericUpDownLevelVolume").Value);
+                Assert.Equal("SALON", f.Ctl<TextBox>("textBoxPresetName").Text);
+                Appli.Fichier(Path.Combine(Appli.Data, "filtres.deq"));
+                f.Clic("buttonImportFiltres_Click");
+                Assert.Equal(4m, f.Ctl<NumericUpDown>("numericUpDownBoostPEQ2").Value);
+                Assert.Equal("250", Appli.Valeur(f.Champ<string>("pathtempodeq"), "2CROSS_LOW_F"));
+            }
+            finally
+            {
+                f.Ferme();
+            }
+        }
+
+        [Fact]
         public void CurvesAreExportedAndAMeasureIsImportedWithItsOffset()
         {
             string apd = Appli.Copie();
