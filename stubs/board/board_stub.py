@@ -131,9 +131,6 @@ class Board:
         return reply
 
     def boot_line(self, line):
-        if self.w is not None and line[:1] and ord(line[0]) - 32 > 45:
-            self.log("boot: W transfer abandoned")      # a command, not UU data
-            self.w = None
         if self.w is not None:                          # inside a W transfer
             adr, n, got, grp, lines = self.w
             if len(got) + len(grp) < n and lines < 20:  # UU data line
@@ -164,9 +161,6 @@ class Board:
             return "0\r\n"
         if p[0] == "C" and len(p) == 4:
             return self.copy(int(p[1]), int(p[2]), int(p[3]))
-        if p[0] == "G":
-            self.reset()
-            return "0\r\n"
         if p[0] in ("A", "U", "P", "E"):
             if p[0] == "E":
                 self.log("boot: erase sectors %s" % " ".join(p[1:]))
