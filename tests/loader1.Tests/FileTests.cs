@@ -132,7 +132,7 @@ namespace loader1.Tests
             {
                 Assert.Equal(bin, f.Ctl<Label>("labelSelectFirmware").Text);
                 Assert.Equal(apd, f.Ctl<Label>("label_path_appli").Text);
-                Assert.NotEqual("", Settings1.Default.pathImportIR);
+                Assert.False(string.IsNullOrWhiteSpace(Settings1.Default.pathImportIR));
             }
             finally
             {
