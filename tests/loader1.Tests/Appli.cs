@@ -1,6 +1,7 @@
 // Test helpers: start the program's main window as Program.Main does, on a copy of the test
 // application, and reach Form1's private members and modal dialogs.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -85,24 +86,28 @@ namespace loader1.Tests
             return (T)f.Controls.Find(nom, true)[0];
         }
 
-        // answers the next modal dialog (a message box) with the given result
-        public static void Repond(DialogResult reponse)
+        // answers the next n message boxes with the given result and returns their texts
+        public static List<string> Repond(DialogResult reponse, int n = 1)
         {
+            List<string> textes = new List<string>();
             Timer t = new Timer();
             t.Interval = 300;
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Modal)
+                    FieldInfo champ = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (f.Modal && champ != null && f.DialogResult == DialogResult.None)
                     {
-                        t.Stop();
+                        textes.Add((string)champ.GetValue(f));
                         f.DialogResult = reponse;
+                        if (textes.Count == n) t.Stop();
                         return;
                     }
                 }
             };
             t.Start();
+            return textes;
         }
 
         // answers the next file dialog (Mono's managed Open/Save form) with the given path;

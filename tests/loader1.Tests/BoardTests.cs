@@ -49,30 +49,6 @@ namespace loader1.Tests
             Process.Start("kill", p.Id.ToString()).WaitForExit();
             p.WaitForExit();
         }
-
-        // answers the next n message boxes and returns their texts
-        public static List<string> Messages(int n, DialogResult reponse = DialogResult.OK)
-        {
-            List<string> textes = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
-            t.Interval = 300;
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    FieldInfo champ = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (f.Modal && champ != null && f.DialogResult == DialogResult.None)
-                    {
-                        textes.Add((string)champ.GetValue(f));
-                        f.DialogResult = reponse;
-                        if (textes.Count == n) t.Stop();
-                        return;
-                    }
-                }
-            };
-            t.Start();
-            return textes;
-        }
     }
 
     public class BoardTests
@@ -109,7 +85,7 @@ namespace loader1.Tests
                 string apd = Appli.Copie();
                 Form1 f = Appli.Demarre(apd, "2");
                 Assert.Equal("DSPiy non connecté", f.Ctl<Label>("labelErreur").Text);
-                List<string> m = Carte.Messages(1, DialogResult.Cancel);
+                List<string> m = Appli.Repond(DialogResult.Cancel);
                 f.Ctl<ComboBox>("comboBoxCOM").SelectedItem = "/dev/ttyUSB0";
                 f.Ferme();
                 Assert.Equal(new[] { "l'application doit redémarer" }, m);
@@ -228,7 +204,7 @@ namespace loader1.Tests
                     Assert.Equal("3 : SALON", Noms(f)[2]);
                     Assert.Equal("Enregistré sous Preset: 3", f.Ctl<Label>("labelLastPreset").Text);
                     Assert.Equal("3", Appli.Valeur(f.Champ<string>("pathtempoapp"), "LastPreset:"));
-                    Carte.Messages(1);
+                    Appli.Repond(DialogResult.OK);
                     f.Clic("buttonCLRPreset_Click");
                     Assert.Equal("3 : ", Noms(f)[2]);
                     Assert.Contains("0x85 clear preset 3 cks=ok", c.Log("0x85"));
@@ -243,7 +219,7 @@ namespace loader1.Tests
             Form1 f = Appli.Demarre(Appli.Copie());
             try
             {
-                List<string> m = Carte.Messages(1);
+                List<string> m = Appli.Repond(DialogResult.OK);
                 f.Clic("buttonWritePreset_Click");
                 Assert.Equal(new[] { "DSPiy non connecté !" }, m);
             }
@@ -288,7 +264,7 @@ namespace loader1.Tests
                 try
                 {
                     Assert.Equal(bin, f.Ctl<Label>("labelSelectFirmware").Text);
-                    List<string> m = Carte.Messages(2);
+                    List<string> m = Appli.Repond(DialogResult.OK, 2);
                     f.Clic("buttonWriteFirmware_Click");
                     Assert.Equal(2, m.Count);
                     Assert.StartsWith("Eteindre et rallumer DSPiy", m[0]);
