@@ -306,7 +306,7 @@ namespace loader1
 
         private void HPbutterworths12(string sparam, int biq, double crfrequence, double crgain)
         {
-            this.calcul_butterworths_highpass1(crfrequence, crgain);
+            this.calcul_butterworths_highpass2(crfrequence, crgain);
             this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
             this.b0 = 1.0;
             this.b1 = 0.0;

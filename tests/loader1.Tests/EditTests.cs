@@ -31,6 +31,15 @@ namespace loader1.Tests
             return p.Y;
         }
 
+        // gain en dB du premier biquad d'un groupe, à fs 96000, d'après les coefficients écrits
+        private static double Db(string apd, string gr, double hz)
+        {
+            System.Numerics.Complex z = System.Numerics.Complex.FromPolarCoordinates(1, -2 * Math.PI * hz / 96000);
+            System.Numerics.Complex num = D(apd, gr + "0B1") + D(apd, gr + "1B1") * z + D(apd, gr + "2B1") * z * z;
+            System.Numerics.Complex den = 1 + D(apd, gr + "1A1") * z + D(apd, gr + "2A1") * z * z;
+            return 20 * Math.Log10((num / den).Magnitude);
+        }
+
         [Fact]
         public void EqPeakGivesCoefficientsFilterFileAndCurve()
         {
@@ -64,6 +73,10 @@ namespace loader1.Tests
                 Assert.Equal(-2 * Math.Cos(w) / a0, D(apd, "EQ1940Single21A1"), 9);
                 Assert.Equal(D(apd, "EQ1940Single20B1"), D(apd, "EQ1940Single20B2"));
                 Assert.Equal(-6, Y(f.Ctl<ZedGraphControl>("zg2").GraphPane.CurveList[0].Points, 400), 0);
+                f.Ctl<NumericUpDown>("numericUpDownHiFreq1").Value = 2500;
+                f.Ctl<ComboBox>("comboBoxHiType").SelectedItem = "Butterw 12";
+                Assert.Equal(-3, Db(apd, "EQ1940Single4", 2500), 0);
+                Assert.Equal(-40, Db(apd, "EQ1940Single4", 250), 0);
                 f.Ctl<NumericUpDown>("numericUpDownDelaiHigh1").Value = 48;
                 Assert.Equal("49", Appli.Valeur(apd, "MultCtrlDelGrowAlg1"));
                 Assert.Equal("0,500 ms", f.Ctl<Label>("labeldelaisHigh").Text);
