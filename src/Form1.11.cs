@@ -37,6 +37,7 @@ namespace loader1
                 q_global[i] = (NumericUpDown)Controls.Find("numericUpDownQPEQ" + num, true)[0];
                 boost_global[i] = (NumericUpDown)Controls.Find("numericUpDownBoostPEQ" + num, true)[0];
                 type_global[i] = (ComboBox)Controls.Find("comboBoxTypePEQ" + num, true)[0];
+                type_global[i].SelectedIndex = 0;
                 bypass_global[i] = (CheckBox)Controls.Find("checkBoxBypass" + num, true)[0];
                 label_global[i] = (Label)Controls.Find("labelFG" + num, true)[0];
             }
@@ -55,9 +56,12 @@ namespace loader1
                 q_voie[i] = (NumericUpDown)Controls.Find("numericUpDownPeqQ" + num, true)[0];
                 boost_voie[i] = (NumericUpDown)Controls.Find("numericUpDownPeqBoost" + num, true)[0];
                 type_voie[i] = (ComboBox)Controls.Find("comboBoxPeqType" + num, true)[0];
+                type_voie[i].SelectedIndex = 0;
                 bypass_voie[i] = (CheckBox)Controls.Find("checkBoxBypass" + num, true)[0];
                 BPparam_voie[i] = (Button)Controls.Find("ButtonBiquad" + (i + 1).ToString(), true)[0];
             }
+            comboBoxLowType.SelectedIndex = comboBoxMidType.SelectedIndex = comboBoxMidHType.SelectedIndex = comboBoxHiType.SelectedIndex = 0;
+            Set_Control_Appli(); // écran du type de départ, LectAppliUcCombo ne le change qu'au changement de type
 
             string pathtemp = Path.GetTempPath();
             pathtempoapp = pathtemp + "\\zz_tempo_app" + numdspiy.ToString() + ".apd";

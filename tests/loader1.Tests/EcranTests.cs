@@ -69,18 +69,24 @@ namespace loader1.Tests
         public void EachTypeShowsTheWaysAndDelaysItUses()
         {
             string apd = Appli.Copie();
-            Form1 f = Appli.Demarre(apd);
+            Form1 f = null;
             try
             {
-                f.Clic("buttonVoieR_Click");
-                TabControl onglets = f.Ctl<TabControl>("tabgeneral");
-                // type, Low visible on R, High visible, name of the mid way, T1/T2 (else global delay)
+                // type, Low visible on R, High visible, name of the mid way, T1/T2 (else global delay);
+                // the first one (no .deq) is the one the program starts on, after a first start
                 foreach (string attendu in new[] { "2x2+1 - H Mid -", "2x1+1 - - Mid -", "Sous_Bess L H Mid T", "1x4 - H SUB -", "2x3 L H Mid -" })
                 {
                     string[] a = attendu.Split(' ');
                     string autre = Path.Combine(Path.GetDirectoryName(apd), a[0] + ".apd");
                     File.WriteAllText(autre, File.ReadAllText(apd).Replace("TypeApp: 2x3", "TypeApp: " + a[0]));
-                    f.Appel("ouverture_appli", autre);
+                    if (f == null)
+                    {
+                        f = Appli.Demarre(autre);
+                        Assert.Equal(FileTests.Journal, f.Champ<string>("log_error"));
+                        f.Clic("buttonVoieR_Click");
+                    }
+                    else f.Appel("ouverture_appli", autre);
+                    TabControl onglets = f.Ctl<TabControl>("tabgeneral");
                     onglets.SelectedIndex = 3;
                     Assert.Equal(a[0], f.Ctl<Label>("labelTypeAppli").Text);
                     Assert.Equal(a[1] == "L", f.Ctl<Panel>("panelLow").Visible);

@@ -10,7 +10,7 @@ namespace loader1.Tests
 {
     public class FileTests
     {
-        private const string Journal = "\r\nJournal des erreurs: \r\n";
+        internal const string Journal = "\r\nJournal des erreurs: \r\n";
 
         private static string Deq(string apd)
         {
@@ -32,7 +32,7 @@ namespace loader1.Tests
             string apd = Appli.Copie();
             string autre = Path.Combine(Path.GetDirectoryName(apd), "autre.apd");
             File.WriteAllText(autre, File.ReadAllText(apd).Replace("D01_VOLUME 0 -20", "D01_VOLUME 0 -30").Replace("EQ1940Single10B1 0 1", "EQ1940Single10B1 0 2"));
-            Form1 f = Appli.Demarre(apd);
+            Form1 f = Appli.Demarre("DSPiy.apd"); // premier démarrage : aucune appli enregistrée
             try
             {
                 Appli.Fichier(autre);
@@ -45,6 +45,9 @@ namespace loader1.Tests
                 Assert.NotEqual(0, f.Ctl<ZedGraphControl>("zg2").GraphPane.CurveList[0].Points.Count);
                 Assert.False(f.Ctl<Button>("buttonEnregister").Enabled);
                 Assert.Equal(Journal, f.Champ<string>("log_error"));
+                Assert.Equal("FS: 96000 Hz", f.Ctl<Label>("label_FS").Text);
+                f.Clic("buttonEnregister_Click");
+                Assert.True(File.Exists(Deq(autre)));
             }
             finally
             {
