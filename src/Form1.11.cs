@@ -100,6 +100,7 @@ namespace loader1
                 ouverture_appli(Settings1.Default.pathAppli);
             }
             checkBoxCoefDS.Checked = Settings1.Default.GestionCoef == 1;
+            checkBoxCoefjEQ.Checked = Settings1.Default.GestionCoef == 0;
             numericUpDownImportMesure.Value = Settings1.Default.offsetC1;
             labelSelectFirmware.Text = Settings1.Default.pathFirmware;
             modifappli = 1;

@@ -223,8 +223,13 @@ namespace loader1.Tests
                 f.Ferme();
                 Settings1.Default.Reload();
                 Assert.Equal(0, Settings1.Default.GestionCoef);
+                string jeq = Path.Combine(Path.GetDirectoryName(apd), "DSPiyCoeffs.txt");
+                File.Copy(Path.Combine(Appli.Data, "jeq.txt"), jeq);
+                Appli.Fichier(jeq);
                 f = Appli.Demarre(apd);
                 Assert.False(f.Ctl<CheckBox>("checkBoxCoefDS").Checked);
+                Assert.True(f.Ctl<CheckBox>("checkBoxCoefjEQ").Checked);
+                Assert.True(f.Champ<System.Windows.Forms.Timer>("timer2").Enabled);
                 Assert.Equal("Inactif", f.Ctl<TabControl>("tabgeneral").TabPages[3].Text);
             }
             finally
