@@ -1,10 +1,13 @@
 /*
  * Stand-in for the USB HID-to-UART bridge library (its C# wrapper of a Windows DLL), which drives
- * the bridge chip of newer boards. This machine has no such bridge: the stand-in counts no device,
- * and every other call moves no bytes and answers with an error status. The program then talks to
- * the board over its serial port, as it does when no bridge is counted.
+ * the bridge chip of newer boards. It is a plain bridge onto the serial device that the environment
+ * variable HIDUART_PORT names (e.g. the board stand-in's link): with it, one device is counted and
+ * the calls move the bytes through that serial line; without it, no device is counted and the
+ * program talks to the board over its own serial port.
  */
 using System;
+using System.IO;
+using System.IO.Ports;
 
 namespace SLABHIDTOUART_DLL
 {
@@ -13,59 +16,83 @@ namespace SLABHIDTOUART_DLL
         public const int HID_UART_SUCCESS = 0x00;
         public const int HID_UART_DEVICE_NOT_FOUND = 0x01;
 
+        // the one device (index 0), once opened
+        private static SerialPort port;
+
         public static int HidUart_GetNumDevices(ref uint numDevices, ushort vid, ushort pid)
         {
-            numDevices = 0;
+            numDevices = File.Exists(Environment.GetEnvironmentVariable("HIDUART_PORT")) ? 1u : 0u;
             return HID_UART_SUCCESS;
         }
 
         public static int HidUart_Open(ref IntPtr device, uint deviceNum, ushort vid, ushort pid)
         {
-            device = IntPtr.Zero;
-            return HID_UART_DEVICE_NOT_FOUND;
+            port = new SerialPort(Environment.GetEnvironmentVariable("HIDUART_PORT"));
+            port.Open();
+            device = new IntPtr(1);
+            return HID_UART_SUCCESS;
         }
 
         public static int HidUart_Close(IntPtr device)
         {
-            return HID_UART_DEVICE_NOT_FOUND;
+            port.Close();
+            return HID_UART_SUCCESS;
         }
 
         public static int HidUart_IsOpened(IntPtr device, ref bool opened)
         {
-            opened = false;
-            return HID_UART_DEVICE_NOT_FOUND;
+            opened = port != null && port.IsOpen;
+            return HID_UART_SUCCESS;
         }
 
         public static int HidUart_SetUartConfig(IntPtr device, uint baudRate, byte dataBits, byte parity, byte stopBits, byte flowControl)
         {
-            return HID_UART_DEVICE_NOT_FOUND;
+            port.BaudRate = (int)baudRate;
+            return HID_UART_SUCCESS;
         }
 
+        // time-outs in milliseconds
         public static int HidUart_SetTimeouts(IntPtr device, uint readTimeout, uint writeTimeout)
         {
-            return HID_UART_DEVICE_NOT_FOUND;
+            port.ReadTimeout = (int)readTimeout;
+            port.WriteTimeout = (int)writeTimeout;
+            return HID_UART_SUCCESS;
         }
 
         public static int HidUart_SetUartEnable(IntPtr device, bool enable)
         {
-            return HID_UART_DEVICE_NOT_FOUND;
+            return HID_UART_SUCCESS;
         }
 
         public static int HidUart_FlushBuffers(IntPtr device, bool flushTransmit, bool flushReceive)
         {
-            return HID_UART_DEVICE_NOT_FOUND;
+            if (flushTransmit) port.DiscardOutBuffer();
+            if (flushReceive) port.DiscardInBuffer();
+            return HID_UART_SUCCESS;
         }
 
         public static int HidUart_Write(IntPtr device, byte[] buffer, uint numBytesToWrite, ref uint numBytesWritten)
         {
-            numBytesWritten = 0;
-            return HID_UART_DEVICE_NOT_FOUND;
+            port.Write(buffer, 0, (int)numBytesToWrite);
+            numBytesWritten = numBytesToWrite;
+            return HID_UART_SUCCESS;
         }
 
+        // reads until all the bytes came or the read time-out passed (then fewer are reported)
         public static int HidUart_Read(IntPtr device, byte[] buffer, uint numBytesToRead, ref uint numBytesRead)
         {
             numBytesRead = 0;
-            return HID_UART_DEVICE_NOT_FOUND;
+            try
+            {
+                while (numBytesRead < numBytesToRead)
+                {
+                    numBytesRead += (uint)port.Read(buffer, (int)numBytesRead, (int)(numBytesToRead - numBytesRead));
+                }
+            }
+            catch (TimeoutException)
+            {
+            }
+            return HID_UART_SUCCESS;
         }
     }
 }
