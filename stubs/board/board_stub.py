@@ -114,7 +114,8 @@ class Board:
                 self.presets[adr - 1] = name[:12]
             self.log("0x%02X %s %s" % (cmd, what, res))
             return b""
-        self.log("0x%02X adr=0x%04X len=%d %s data=%s%s" % (cmd, adr, ln, res, hx(d[:24]), " ..." if ln > 24 else ""))
+        shown = ln if cmd == 0x04 else 24          # the µC data (120 bytes) whole
+        self.log("0x%02X adr=0x%04X len=%d %s data=%s%s" % (cmd, adr, ln, res, hx(d[:shown]), " ..." if ln > shown else ""))
         if ok:
             self.data[(cmd, adr)] = d
         return b""
