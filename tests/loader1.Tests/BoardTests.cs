@@ -1,4 +1,5 @@
-// Board jobs through the board stand-in (stubs/board/board_stub.py) on /dev/ttyUSB0.
+// Board jobs through the board stand-in (stubs/board/board_stub.py) on /dev/ttyUSB0, and the USB
+// bridge way through the bridge stand-in (stubs/SLABHIDTOUART) onto a link under /tmp.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -19,14 +20,14 @@ namespace loader1.Tests
         public readonly string Dir = Path.GetDirectoryName(Appli.Copie("aucun"));
         public string LogFile { get { return Path.Combine(Dir, "board.log"); } }
 
-        public Carte(string args = "")
+        public Carte(string args = "", string link = "/dev/ttyUSB0")
         {
             string stub = Path.Combine(Appli.Data, "..", "..", "stubs", "board", "board_stub.py");
-            p = Process.Start(new ProcessStartInfo("python3", "\"" + stub + "\" --link /dev/ttyUSB0 --log \"" + LogFile
+            p = Process.Start(new ProcessStartInfo("python3", "\"" + stub + "\" --link " + link + " --log \"" + LogFile
                 + "\" --image \"" + Path.Combine(Dir, "image.bin") + "\" " + args)
                 { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.Contains("ready", p.StandardOutput.ReadLine());
-            Settings1.Default.portcom = "/dev/ttyUSB0";
+            Settings1.Default.portcom = link;
         }
 
         // the log once it holds texte (the stand-in reads on its own)
@@ -139,6 +140,33 @@ namespace loader1.Tests
                     Assert.Contains("0x03 adr=0x0000 len=1023 cks=ok data=00 80 00 00", log);
                     Assert.DoesNotContain("0x04", log);
                     Assert.DoesNotContain("adr=0x0400", log);
+                }
+                finally { f.Ferme(); }
+            }
+        }
+
+        [Fact]
+        public void BridgeWayConnectsAndLoadsRam()
+        {
+            string link = Path.Combine(Path.GetTempPath(), "loader1-hiduart-" + Guid.NewGuid().ToString("N"));
+            using (Carte c = new Carte("--version 4 --revision 2", link))
+            {
+                Settings1.Default.portcom = "";
+                // read at start (one device counted) and when the bridge opens
+                Environment.SetEnvironmentVariable("HIDUART_PORT", link);
+                Form1 f = Appli.Demarre(Appli.Copie());
+                Environment.SetEnvironmentVariable("HIDUART_PORT", null);
+                try
+                {
+                    Assert.Equal("Firmware V 4_R 2", f.Ctl<Label>("labelFirmware").Text);
+                    Assert.Equal("DSPIY connecté", f.Ctl<Label>("labelErreur").Text);
+                    Assert.Equal("Analog 1", f.Ctl<ComboBox>("comboBoxRelai").Text);
+                    f.Clic("buttonLoadToRam_Click");
+                    string log = c.Log("0x03 adr=0x0827");
+                    string uc = "0x04 adr=0x0000 len=120 cks=ok data=";
+                    Assert.Contains(uc + "14 00 00 01 00", log);
+                    Assert.Equal("0B", log.Substring(log.IndexOf(uc) + uc.Length).Split(' ')[45]); // D01_DSP_TYPE 1 + 10
+                    Assert.DoesNotContain("BAD", log);
                 }
                 finally { f.Ferme(); }
             }
