@@ -14,7 +14,6 @@ namespace SLABHIDTOUART_DLL
     public static class SLABHIDTOUART
     {
         public const int HID_UART_SUCCESS = 0x00;
-        public const int HID_UART_DEVICE_NOT_FOUND = 0x01;
 
         // the one device (index 0), once opened
         private static SerialPort port;
