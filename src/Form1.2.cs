@@ -498,13 +498,13 @@ namespace loader1
                         }
                     }
                 }
+                this.out_dsp(cmd, (short)adr, (short)len, buff);
             }
             catch {
                 this.labelInfoParamDSP.Text = "erreur fichier APPLI Program ";
                 this.log_error = this.log_error + "LoadprogramDSP: error fichier Appli\r\n";
                 this.tabDebug.Text = this.texte_info_error;
             }
-            this.out_dsp(cmd, (short)adr, (short)len, buff);
         }
 
         private void LoadAllParam(byte cmd) {
@@ -596,7 +596,7 @@ namespace loader1
                     maxlen = 1023;
                 }
 
-                this.out_dsp(3, 0, 1023, buff);
+                this.out_dsp(3, 0, (short)((maxlen + 1) * 4), buff);
                 if (adr_mux == 1) {
                     this.log_error = this.log_error + "LoadAllParam: error Appli Param\r\n";
                 }
@@ -715,7 +715,7 @@ namespace loader1
                                     // 16 bits
                                     reg[0] = (byte)(val >> 8);
                                     reg[1] = (byte)(val);
-                                    this.out_dsp(3, 0x827, 2, reg);
+                                    this.out_dsp(3, 0x826, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER1":
@@ -725,7 +725,7 @@ namespace loader1
                                     // 16 bits
                                     reg[0] = (byte)(val >> 8);
                                     reg[1] = (byte)(val);
-                                    this.out_dsp(3, 0x827, 2, reg);
+                                    this.out_dsp(3, 0x825, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER0":
@@ -735,7 +735,7 @@ namespace loader1
                                     // 16 bits
                                     reg[0] = (byte)(val >> 8);
                                     reg[1] = (byte)(val);
-                                    this.out_dsp(3, 0x827, 2, reg);
+                                    this.out_dsp(3, 0x824, 2, reg);
                                 }
                                 break;
                             case "REG_TESTREGISTER":
@@ -745,7 +745,7 @@ namespace loader1
                                     // 16 bits
                                     reg[0] = (byte)(val >> 8);
                                     reg[1] = (byte)(val);
-                                    this.out_dsp(3, 0x827, 2, reg);
+                                    this.out_dsp(3, 0x823, 2, reg);
                                 }
                                 break;
                         }

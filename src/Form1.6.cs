@@ -6,6 +6,7 @@ namespace loader1
     using System.Windows.Forms;
     using Microsoft.Win32;
     using System.Diagnostics;
+    using System.Globalization;
     using ZedGraph;
 
     public partial class Form1 : Form
@@ -499,7 +500,7 @@ namespace loader1
                                     {
                                         num2 = num;
                                     }
-                                    double val = Convert.ToDouble(str);
+                                    double val = Convert.ToDouble(str, CultureInfo.GetCultureInfo("fr-FR"));
                                     if (strArray3[0].IndexOf("EQ1940Single") != -1)
                                     {
                                         if (strArray3[0].IndexOf("1A") != -1)
@@ -547,7 +548,7 @@ namespace loader1
                         {
                             num2 = 0x3ff;
                         }
-                        this.out_dsp(3, 0, 0x3ff, buffer);
+                        this.out_dsp(3, 0, (short)((num2 + 1) * 4), buffer);
                     }
                 }
                 catch

@@ -130,16 +130,29 @@ namespace loader1.Tests
                     string log = c.Log("0x03 adr=0x0827");
                     Assert.Contains("0x04 adr=0x0000 len=120 cks=ok data=14 00 00 01 00", log);
                     Assert.Contains("0x03 adr=0x0400 len=20 cks=ok data=00 00 00 00 00 00 00 00 00 01 FF F2 00 20 01 00 00 00 00 00", log);
-                    Assert.Contains("0x03 adr=0x0000 len=1023 cks=ok data=00 80 00 00 00 00 00 00", log);
+                    // parameters up to address 364, 4 bytes each
+                    Assert.Contains("0x03 adr=0x0000 len=1460 cks=ok data=00 80 00 00 00 00 00 00", log);
                     Assert.Contains("0x03 adr=0x081C len=2 cks=ok data=00 1C", log);
+                    Assert.Contains("0x03 adr=0x0823 len=2 cks=ok data=00 00", log);
+                    Assert.Contains("0x03 adr=0x0824 len=2 cks=ok data=00 01", log);
+                    Assert.Contains("0x03 adr=0x0825 len=2 cks=ok data=00 02", log);
+                    Assert.Contains("0x03 adr=0x0826 len=2 cks=ok data=00 03", log);
                     Assert.Contains("0x03 adr=0x0827 len=2 cks=ok data=00 08", log);
                     Assert.DoesNotContain("BAD", log);
                     int n = c.Taille;
                     f.Clic("buttonUpdateToRam_Click");
                     log = c.Log("0x03 adr=0x0827", n);
-                    Assert.Contains("0x03 adr=0x0000 len=1023 cks=ok data=00 80 00 00", log);
+                    Assert.Contains("0x03 adr=0x0000 len=1460 cks=ok data=00 80 00 00", log);
                     Assert.DoesNotContain("0x04", log);
                     Assert.DoesNotContain("adr=0x0400", log);
+                    // a bad value in the program data: the program is not sent
+                    string apd = f.Champ<string>("pathtempoapp");
+                    File.WriteAllText(apd, File.ReadAllText(apd).Replace("0xF2,", "0xG2,"));
+                    n = c.Taille;
+                    f.Clic("buttonLoadToRam_Click");
+                    log = c.Log("0x03 adr=0x0827", n);
+                    Assert.DoesNotContain("adr=0x0400", log);
+                    Assert.Equal("erreur fichier APPLI Program ", f.Ctl<Label>("labelInfoParamDSP").Text);
                 }
                 finally { f.Ferme(); }
             }
@@ -268,12 +281,14 @@ namespace loader1.Tests
                     // coché sans son handler (il ouvrirait le dialogue de fichier)
                     typeof(CheckBox).GetField("check_state", BindingFlags.NonPublic | BindingFlags.Instance)
                         .SetValue(f.Ctl<CheckBox>("checkBoxCoefjEQ"), CheckState.Checked);
+                    // the file's decimal points are read the same on a system that writes numbers with a point
+                    Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                     f.Clic("timer2_Tick");
                     Assert.False(File.Exists(jeq));
-                    Assert.Contains("0x03 adr=0x0000 len=1023 cks=ok data=00 40 00 00 00 00 00 00 00 20 00 00 00 10 00 00 00 00",
-                        c.Log("len=1023"));
+                    Assert.Contains("0x03 adr=0x0000 len=16 cks=ok data=00 40 00 00 00 00 00 00 00 20 00 00 00 10 00 00",
+                        c.Log("len=16"));
                 }
-                finally { f.Ferme(); }
+                finally { Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR"); f.Ferme(); }
             }
         }
 
