@@ -74,7 +74,7 @@ namespace loader1
                             string[] test1 = chaine.Split(' ');
                             try {
                                 string[] source = System.IO.File.ReadAllLines(pathtempoapp);
-                                System.IO.StreamWriter sw = new System.IO.StreamWriter(pathtempoapp);
+                                System.IO.StringWriter sw = new System.IO.StringWriter();
                                 for (int ii = 0; ii < source.Length; ii++) {
                                     string[] test = source[ii].Split(' ');
                                     if (test[0] == test1[0]) {
@@ -88,6 +88,7 @@ namespace loader1
                                 }
                                 sw.Flush();
                                 sw.Close();
+                                System.IO.File.WriteAllText(pathtempoapp, sw.ToString());
                             }
                             catch {
                                 this.labelInfoAppli.Text = "erreur fichier import LIB";
@@ -121,7 +122,7 @@ namespace loader1
                             string[] test1 = chaine.Split(' ');
                             try {
                                 string[] source = System.IO.File.ReadAllLines(pathtempoapp);
-                                System.IO.StreamWriter sw = new System.IO.StreamWriter(pathtempoapp);
+                                System.IO.StringWriter sw = new System.IO.StringWriter();
                                 for (int ii = 0; ii < source.Length; ii++) {
                                     string[] test = source[ii].Split(' ');
                                     if (test[0] == test1[0]) {
@@ -135,6 +136,7 @@ namespace loader1
                                 }
                                 sw.Flush();
                                 sw.Close();
+                                System.IO.File.WriteAllText(pathtempoapp, sw.ToString());
                             }
                             catch {
                                 this.labelInfoAppli.Text = "erreur fichier import config";

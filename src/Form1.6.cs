@@ -357,7 +357,7 @@ namespace loader1
         {
             this.calcul_bessel_highpass2(crfrequence * 0.6236, crgain / 2.0, 0.8055);
             this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
-            this.calcul_bessel_highpass2(crfrequence * 0.6992, crgain * 2.0, 0.522);
+            this.calcul_bessel_highpass2(crfrequence * 0.6992, crgain / 2.0, 0.522);
             this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
         }
 
@@ -365,9 +365,9 @@ namespace loader1
         {
             this.calcul_bessel_highpass2(crfrequence * 0.6235, crgain / 2.0, 0.5103);
             this.saveBiquad(sparam, biq, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
-            this.calcul_bessel_highpass2(crfrequence * 0.5919, crgain * 2.0, 0.6111);
+            this.calcul_bessel_highpass2(crfrequence * 0.5919, crgain / 2.0, 0.6111);
             this.saveBiquad(sparam, biq + 1, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
-            this.calcul_bessel_highpass2(crfrequence * 0.525, crgain * 2.0, 1.0233);
+            this.calcul_bessel_highpass2(crfrequence * 0.525, crgain / 2.0, 1.0233);
             this.saveBiquad(sparam, biq + 2, this.a0, this.a1, this.a2, this.b0, this.b1, this.b2);
         }
 
@@ -690,8 +690,8 @@ namespace loader1
                     string[] strArray3 = str2.Split(separator);
                     strArray3[0] = strArray3[0].Replace(".", ",");
                     strArray3[1] = strArray3[1].Replace(".", ",");
-                    numArray[num] = Convert.ToDouble(strArray3[0]);
-                    numArray2[num] = Convert.ToDouble(strArray3[1]);
+                    numArray[num] = Convert.ToDouble(strArray3[0], CultureInfo.GetCultureInfo("fr-FR"));
+                    numArray2[num] = Convert.ToDouble(strArray3[1], CultureInfo.GetCultureInfo("fr-FR"));
                     num++;
                 }
                 int index = 0;
@@ -777,7 +777,7 @@ namespace loader1
                 string text = "* Création :" + DateTime.Now.ToString("dd/MM/yy HH:mm") + "\r\n* Avec : " + this.titre_form + "\r\n";
                 string text3 = "* !!! Usage non commercial !!! \r\n ";
                 string text2 = "* Appli: " + Path.GetFileNameWithoutExtension(Settings1.Default.pathAppli) + " Courbe: " + numcourbe.ToString();
-                this.fichieraW = new StreamWriter(pathExportC, true);
+                this.fichieraW = new StreamWriter(pathExportC, false);
                 this.fichieraW.WriteLine(text + text3 + text2);
                 Form1.fresponse[] fresponseArray = this.dspiycurve(numcourbe, 0, 0, 0);
                 double num = 0.0;

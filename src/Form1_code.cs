@@ -481,13 +481,13 @@ namespace loader1
                              LPbessel3x2(gr_text, OMidLow + 1, FreqMidH1, 0);
                              break;
                          case "Bessel    6A":
-                             LPbessel6A(gr_text, 1, FreqMidH1, 0);
+                             LPbessel6A(gr_text, OMidLow + 1, FreqMidH1, 0);
                              break;
                         case "Butterw 6A":
-                              LPbutterworths6A(gr_text, 1, FreqMidH1, 0);
+                              LPbutterworths6A(gr_text, OMidLow + 1, FreqMidH1, 0);
                               break;
                         case "LR4+Butt2":
-                               LPLinkRil24_Butt12(gr_text, 1, FreqMidH1, 0);
+                               LPLinkRil24_Butt12(gr_text, OMidLow + 1, FreqMidH1, 0);
                              break;
 
                    }

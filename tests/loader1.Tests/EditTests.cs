@@ -31,12 +31,12 @@ namespace loader1.Tests
             return p.Y;
         }
 
-        // gain en dB du premier biquad d'un groupe, à fs 96000, d'après les coefficients écrits
-        private static double Db(string apd, string gr, double hz)
+        // gain en dB du biquad b (le premier par défaut) d'un groupe, à fs 96000, d'après les coefficients écrits
+        private static double Db(string apd, string gr, double hz, int b = 1)
         {
             System.Numerics.Complex z = System.Numerics.Complex.FromPolarCoordinates(1, -2 * Math.PI * hz / 96000);
-            System.Numerics.Complex num = D(apd, gr + "0B1") + D(apd, gr + "1B1") * z + D(apd, gr + "2B1") * z * z;
-            System.Numerics.Complex den = 1 + D(apd, gr + "1A1") * z + D(apd, gr + "2A1") * z * z;
+            System.Numerics.Complex num = D(apd, gr + "0B" + b) + D(apd, gr + "1B" + b) * z + D(apd, gr + "2B" + b) * z * z;
+            System.Numerics.Complex den = 1 + D(apd, gr + "1A" + b) * z + D(apd, gr + "2A" + b) * z * z;
             return 20 * Math.Log10((num / den).Magnitude);
         }
 
@@ -77,6 +77,17 @@ namespace loader1.Tests
                 f.Ctl<ComboBox>("comboBoxHiType").SelectedItem = "Butterw 12";
                 Assert.Equal(-3, Db(apd, "EQ1940Single4", 2500), 0);
                 Assert.Equal(-40, Db(apd, "EQ1940Single4", 250), 0);
+                // Bessel high-pass: each stage takes half the way's gain (at 48 kHz, the pass band)
+                f.Ctl<NumericUpDown>("numericUpDownHiGain1").Value = 6;
+                f.Ctl<ComboBox>("comboBoxHiType").SelectedItem = "Bessel   24";
+                Assert.Equal(3, Db(apd, "EQ1940Single4", 48000, 2), 6);
+                f.Ctl<ComboBox>("comboBoxHiType").SelectedItem = "Bessel   36";
+                Assert.Equal(3, Db(apd, "EQ1940Single4", 48000, 2), 6);
+                Assert.Equal(3, Db(apd, "EQ1940Single4", 48000, 3), 6);
+                // the mid way's low-pass follows its high-pass biquads
+                string hp = Appli.Valeur(apd, "EQ1940Single30B1");
+                f.Ctl<ComboBox>("comboBoxMidHType").SelectedItem = "Butterw 6A";
+                Assert.Equal(hp, Appli.Valeur(apd, "EQ1940Single30B1"));
                 f.Ctl<NumericUpDown>("numericUpDownDelaiHigh1").Value = 48;
                 Assert.Equal("49", Appli.Valeur(apd, "MultCtrlDelGrowAlg1"));
                 Assert.Equal("0,500 ms", f.Ctl<Label>("labeldelaisHigh").Text);
@@ -175,6 +186,18 @@ namespace loader1.Tests
                 f.Clic("buttonImportFiltres_Click");
                 Assert.Equal(4m, f.Ctl<NumericUpDown>("numericUpDownBoostPEQ2").Value);
                 Assert.Equal("250", Appli.Valeur(f.Champ<string>("pathtempodeq"), "2CROSS_LOW_F"));
+                // a line short of its value: the working file keeps all its lines
+                string court = Path.Combine(Path.GetDirectoryName(apd), "court.lir");
+                File.WriteAllText(court, "D01_IR_MUTE 33\n");
+                string[] avant = File.ReadAllLines(f.Champ<string>("pathtempoapp"));
+                Appli.Fichier(court);
+                f.Clic("buttonImportIR_Click");
+                Assert.Equal("erreur fichier import LIB", f.Ctl<Label>("labelInfoAppli").Text);
+                Assert.Equal(avant, File.ReadAllLines(f.Champ<string>("pathtempoapp")));
+                File.WriteAllText(autre, "D01_VOLUME 0\n");
+                Appli.Fichier(autre);
+                f.Clic("importconfig_Click");
+                Assert.Equal(avant, File.ReadAllLines(f.Champ<string>("pathtempoapp")));
             }
             finally
             {
@@ -192,7 +215,10 @@ namespace loader1.Tests
                 f.Ctl<NumericUpDown>("numericUpDownBoostPEQ6").Value = 6;
                 Settings1.Default.pathExportC1 = Path.Combine(Path.GetDirectoryName(apd), "c.txt");
                 f.Appel("export_courbe", 1);
-                string[] pt = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(apd), "c_1.txt"))
+                f.Appel("export_courbe", 1);
+                string[] lignes = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(apd), "c_1.txt"));
+                Assert.Single(lignes, l => l.StartsWith("* Création"));
+                string[] pt = lignes
                     .Where(l => !l.Contains("*")).Select(l => l.Split(' '))
                     .First(m => double.Parse(m[0], CultureInfo.InvariantCulture) > 1000);
                 Assert.Equal(6, double.Parse(pt[1], CultureInfo.InvariantCulture), 0);
@@ -203,9 +229,14 @@ namespace loader1.Tests
                 Assert.Equal(-1, Y(mes, 100), 1);
                 Assert.Equal(2, Y(mes, 350), 0);
                 Assert.Equal(2, Settings1.Default.offsetC1);
+                // the same on a system that writes numbers with a point
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                f.Clic("buttonActMesure_Click");
+                Assert.Equal(-1, Y(f.Champ<PointPairList[]>("fcourbe")[10], 100), 1);
             }
             finally
             {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
                 Settings1.Default.offsetC1 = 0;
                 f.Ferme();
             }
