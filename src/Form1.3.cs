@@ -119,7 +119,7 @@ namespace loader1
             UInt32 ldd2;
 			dd = param_dec;
 			dd *= 8388608;
-			ldd = (UInt32)dd;
+			ldd = (UInt32)(Int32)dd;
             ldd2 = ldd + 0x08000000;
 			param_hex[3] = (byte)(ldd2  & 0x000000FF);
 			param_hex[2] = (byte)((ldd2 & 0x0000FF00) >> 8);

@@ -727,6 +727,7 @@ namespace loader1
             }
             catch
             {
+                this.labelInfoParamuc.Text = "erreur import mesure";
             }
         }
 

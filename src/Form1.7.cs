@@ -57,12 +57,11 @@ namespace loader1
                 i++;
                 f = Math.Exp(n);
                 tf = getResponseAt(f, s);
-                // Slot 1 is assigned rather than added to on every call. All later slots
-                // accumulate across stages.
+                // Every slot accumulates across stages; slot 1 takes no phase correction.
                 if (i == 1)
                 {
-                    fc[i].magnitude = tf.magnitude;
-                    fc[i].phase = tf.phase;
+                    fc[i].magnitude += tf.magnitude;
+                    fc[i].phase += tf.phase;
                 }
                 else
                 {
@@ -474,6 +473,7 @@ namespace loader1
                     else
                     {
                         MessageBox.Show("pas de communication avec le µC write ram");
+                        firmwarestream.Close();
                         return;
                     }
                     add0 = 0;
@@ -533,6 +533,7 @@ namespace loader1
                     else
                     {
                         MessageBox.Show(ss);
+                        firmwarestream.Close();
                         return;
                     }
                     ss2 = i.ToString();
@@ -547,6 +548,7 @@ namespace loader1
                     else
                     {
                         MessageBox.Show("pas de communication avec le µC  " + ss);
+                        firmwarestream.Close();
                         return;
                     }
 
@@ -564,6 +566,7 @@ namespace loader1
                     else
                     {
                         MessageBox.Show("pas de communication avec le µC  " + ss);
+                        firmwarestream.Close();
                         return;
                     }
 
@@ -572,6 +575,7 @@ namespace loader1
                 }//for (j)
             }//for(i)
 
+            firmwarestream.Close();
             MessageBox.Show("End Flash. Réussit, tout éteindre et rallumer normalement.");
             SerialClose();
         }

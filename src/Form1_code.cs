@@ -139,7 +139,7 @@ namespace loader1
 
                               break;
                           case "Bessel HP":
-                              calcul_bessel_highpass2((freq[chisto0] * 0.7891), 0, 0.5774);
+                              calcul_bessel_highpass2((freq[chisto0] * 0.7861), 0, 0.5774);
 
                               break;
 
@@ -887,6 +887,7 @@ namespace loader1
 
             dlg.Owner = (Form)this;
             dlg.ShowDialog();
+            dlg.Dispose();
             if (retstring != null)
             {
                 LT_voies[tf] = retstring;
@@ -1018,7 +1019,7 @@ namespace loader1
         {
             gain = Math.Pow(10, gain / 20);
 
-            a1 = Math.Pow(2.7, -2 * Math.PI * freq / fs);
+            a1 = Math.Pow(Math.E, -2 * Math.PI * freq / fs);
 
             b0 = -gain * a1;
             b1 = (gain);
