@@ -1010,13 +1010,13 @@ namespace loader1
             checkBoxCoefDS.CheckState = System.Windows.Forms.CheckState.Checked;
             checkBoxCoefDS.Location = new System.Drawing.Point(812, 348);
             checkBoxCoefDS.Name = "checkBoxCoefDS";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
+            InitializeComponentSetupParam();
+            InitializeComponentParamFiltres();
+            InitializeComponentFiltres();
+            InitializeComponentFiltresLow();
+            InitializeComponentLowMidHigh();
+            InitializeComponentHighAvanceInfos();
+            InitializeComponentStripSliders();
         }
     }
 }

@@ -16,7 +16,7 @@ namespace loader1
         /// Filter controls share one handler per field, and each control's Tag holds its filter
         /// number.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentParamFiltres()
         {
 			this.comboBoxISO_OUT.Items.AddRange(new object[] {
             "OFF",

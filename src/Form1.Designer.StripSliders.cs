@@ -2,7 +2,7 @@ namespace loader1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart8()
+        private void InitializeComponentStripSliders()
         {
             this.SliderLOW = new System.Windows.Forms.TrackBar();
             this.SliderMID = new System.Windows.Forms.TrackBar();

@@ -12,7 +12,7 @@ namespace loader1
 {   
     public partial class Form1 : Form
         {   
-           private void InitializeComponentPart4()
+           private void InitializeComponentFiltres()
         {
             // 
             // label112

@@ -5,7 +5,7 @@ namespace loader1
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart5() {
+        private void InitializeComponentFiltresLow() {
             this.numericUpDownFreqPEQ5.Minimum = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDownFreqPEQ5.Name = "numericUpDownFreqPEQ5";
             this.numericUpDownFreqPEQ5.Size = new System.Drawing.Size(75, 23);

@@ -2,7 +2,7 @@ namespace loader1
 {
     public partial class Form1
     {
-        private void InitializeComponentPart2()
+        private void InitializeComponentSetupParam()
         {
 
             // 

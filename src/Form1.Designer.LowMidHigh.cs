@@ -3,7 +3,7 @@ namespace loader1
     public partial class Form1 : System.Windows.Forms.Form
     {
         #region Code généré par le Concepteur Windows Form
-        private void InitializeComponentPart6()
+        private void InitializeComponentLowMidHigh()
         {
             numericUpDownPeqFreqLow1.Value = new decimal(new int[] {
                 10000,

@@ -2,7 +2,7 @@ namespace loader1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeComponentHighAvanceInfos()
         {
             this.numericUpDownPeqQHigh4.Tag = "3";
             this.numericUpDownPeqQHigh4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
