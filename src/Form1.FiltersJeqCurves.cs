@@ -15,26 +15,25 @@ namespace loader1
         {
             if (coefs != null)
             {
-                double num = Math.PI;
                 char[] separator = new char[] { ' ' };
-                string[] strArray2 = coefs.Split(separator);
-                double num2 = Convert.ToDouble(strArray2[0]);
-                double num3 = Convert.ToDouble(strArray2[1]);
-                double num4 = Convert.ToDouble(strArray2[2]);
-                double num5 = Convert.ToDouble(strArray2[3]);
-                double num6 = (num2 + num4) / 2.0;
-                double num7 = ((2.0 * num) * num2) * ((2.0 * num) * num2);
-                double num8 = ((2.0 * num) * num2) / num3;
-                double num9 = ((2.0 * num) * num4) * ((2.0 * num) * num4);
-                double num10 = ((2.0 * num) * num4) / num5;
-                double num11 = ((2.0 * num) * num6) / Math.Tan((num * num6) / this.fs);
-                double num12 = (num9 + (num11 * num10)) + (num11 * num11);
+                string[] valeurs = coefs.Split(separator);
+                double f0 = Convert.ToDouble(valeurs[0]);
+                double q0 = Convert.ToDouble(valeurs[1]);
+                double fp = Convert.ToDouble(valeurs[2]);
+                double qp = Convert.ToDouble(valeurs[3]);
+                double fc = (f0 + fp) / 2.0;
+                double w0carre = ((2.0 * Math.PI) * f0) * ((2.0 * Math.PI) * f0);
+                double w0surq0 = ((2.0 * Math.PI) * f0) / q0;
+                double wpcarre = ((2.0 * Math.PI) * fp) * ((2.0 * Math.PI) * fp);
+                double wpsurqp = ((2.0 * Math.PI) * fp) / qp;
+                double k = ((2.0 * Math.PI) * fc) / Math.Tan((Math.PI * fc) / this.fs);
+                double denom = (wpcarre + (k * wpsurqp)) + (k * k);
                 this.a0 = 1.0;
-                this.a1 = (2.0 * (num9 - (num11 * num11))) / num12;
-                this.a2 = ((num9 - (num10 * num11)) + (num11 * num11)) / num12;
-                this.b0 = ((num7 + (num8 * num11)) + (num11 * num11)) / num12;
-                this.b1 = (2.0 * (num7 - (num11 * num11))) / num12;
-                this.b2 = ((num7 - (num8 * num11)) + (num11 * num11)) / num12;
+                this.a1 = (2.0 * (wpcarre - (k * k))) / denom;
+                this.a2 = ((wpcarre - (wpsurqp * k)) + (k * k)) / denom;
+                this.b0 = ((w0carre + (w0surq0 * k)) + (k * k)) / denom;
+                this.b1 = (2.0 * (w0carre - (k * k))) / denom;
+                this.b2 = ((w0carre - (w0surq0 * k)) + (k * k)) / denom;
             }
         }
 
