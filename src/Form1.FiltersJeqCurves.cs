@@ -472,82 +472,82 @@ namespace loader1
                     string pathJEQ = Settings1.Default.pathJEQ;
                     if (File.Exists(pathJEQ))
                     {
-                        string[] strArray = File.ReadAllLines(pathJEQ);
+                        string[] lignes = File.ReadAllLines(pathJEQ);
                         File.Delete(pathJEQ);
-                        byte[] buffer = new byte[0x1388];
-                        byte[] buffer2 = new byte[10];
-                        short num = 0;
-                        short num2 = 0;
-                        int num3 = 0;
-                        int num4 = 0;
-                        foreach (string str2 in strArray)
+                        byte[] donnees = new byte[0x1388];
+                        byte[] octets = new byte[10];
+                        short adresse = 0;
+                        short adresseMax = 0;
+                        int dansParam = 0;
+                        int nbParam = 0;
+                        foreach (string ligne in lignes)
                         {
-                            string[] strArray3;
-                            if ((num3 == 0) && str2.Contains("parametre DSP"))
+                            string[] champs;
+                            if ((dansParam == 0) && ligne.Contains("parametre DSP"))
                             {
-                                num3 = 1;
+                                dansParam = 1;
                             }
-                            else if ((num3 == 1) && (str2.Length >= 4))
+                            else if ((dansParam == 1) && (ligne.Length >= 4))
                             {
                                 char[] separator = new char[] { ' ' };
-                                strArray3 = str2.Split(separator);
-                                num = this.adrparam(strArray3[0]);
-                                if (num != -1)
+                                champs = ligne.Split(separator);
+                                adresse = this.adrparam(champs[0]);
+                                if (adresse != -1)
                                 {
-                                    string str = strArray3[1].Replace(".", ",");
-                                    if (num > num2)
+                                    string texteValeur = champs[1].Replace(".", ",");
+                                    if (adresse > adresseMax)
                                     {
-                                        num2 = num;
+                                        adresseMax = adresse;
                                     }
-                                    double val = Convert.ToDouble(str, CultureInfo.GetCultureInfo("fr-FR"));
-                                    if (strArray3[0].IndexOf("EQ1940Single") != -1)
+                                    double val = Convert.ToDouble(texteValeur, CultureInfo.GetCultureInfo("fr-FR"));
+                                    if (champs[0].IndexOf("EQ1940Single") != -1)
                                     {
-                                        if (strArray3[0].IndexOf("1A") != -1)
+                                        if (champs[0].IndexOf("1A") != -1)
                                         {
                                             val = -val;
                                         }
-                                        if (strArray3[0].IndexOf("2A") != -1)
+                                        if (champs[0].IndexOf("2A") != -1)
                                         {
                                             val = -val;
                                         }
                                     }
-                                    if (strArray3[0].IndexOf("MultCtrlDelGrowAlg") != -1)
+                                    if (champs[0].IndexOf("MultCtrlDelGrowAlg") != -1)
                                     {
-                                        uint num5 = Convert.ToUInt32(str);
-                                        if (num5 == 0)
+                                        uint valeurEntiere = Convert.ToUInt32(texteValeur);
+                                        if (valeurEntiere == 0)
                                         {
-                                            num5 = 1;
+                                            valeurEntiere = 1;
                                         }
-                                        if (num5 > 250)
+                                        if (valeurEntiere > 250)
                                         {
-                                            num5 = 250;
+                                            valeurEntiere = 250;
                                         }
-                                        buffer2[0] = (byte) (num5 >> 0x18);
-                                        buffer2[1] = (byte) (num5 >> 0x10);
-                                        buffer2[2] = (byte) (num5 >> 8);
-                                        buffer2[3] = (byte) num5;
-                                        buffer[num * 4] = buffer2[0];
-                                        buffer[(num * 4) + 1] = buffer2[1];
-                                        buffer[(num * 4) + 2] = buffer2[2];
-                                        buffer[(num * 4) + 3] = buffer2[3];
+                                        octets[0] = (byte) (valeurEntiere >> 24);
+                                        octets[1] = (byte) (valeurEntiere >> 16);
+                                        octets[2] = (byte) (valeurEntiere >> 8);
+                                        octets[3] = (byte) valeurEntiere;
+                                        donnees[adresse * 4] = octets[0];
+                                        donnees[(adresse * 4) + 1] = octets[1];
+                                        donnees[(adresse * 4) + 2] = octets[2];
+                                        donnees[(adresse * 4) + 3] = octets[3];
                                     }
                                     else
                                     {
                                         this.To523(val);
-                                        buffer[num * 4] = this.param_hex[0];
-                                        buffer[(num * 4) + 1] = this.param_hex[1];
-                                        buffer[(num * 4) + 2] = this.param_hex[2];
-                                        buffer[(num * 4) + 3] = this.param_hex[3];
+                                        donnees[adresse * 4] = this.param_hex[0];
+                                        donnees[(adresse * 4) + 1] = this.param_hex[1];
+                                        donnees[(adresse * 4) + 2] = this.param_hex[2];
+                                        donnees[(adresse * 4) + 3] = this.param_hex[3];
                                     }
-                                    num4++;
+                                    nbParam++;
                                 }
                             }
                         }
-                        if (num2 > 0x3ff)
+                        if (adresseMax > 0x3ff)
                         {
-                            num2 = 0x3ff;
+                            adresseMax = 0x3ff;
                         }
-                        this.out_dsp(3, 0, (short)((num2 + 1) * 4), buffer);
+                        this.out_dsp(3, 0, (short)((adresseMax + 1) * 4), donnees);
                     }
                 }
                 catch
