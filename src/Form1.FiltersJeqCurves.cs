@@ -565,22 +565,22 @@ namespace loader1
                 if (this.tabgeneral.SelectedIndex == 5)
                 {
                     string text = Settings1.Default.pathAppli + "\r\n" + this.labelFirmware.Text + "\r\n\r\n";
-                    string[] textA2;
+                    string[] lignesAppli;
                     string pathAppli = Settings1.Default.pathAppli;
                     try
                     {
-                        textA2 = File.ReadAllLines(pathAppli);
-                        text = text + "Fichier Appli APD :\r\n" + textA2[0] + "\r\n" + textA2[1] + "\r\n" + textA2[2] + "\r\n" + textA2[3] + "\r\n\r\n";
+                        lignesAppli = File.ReadAllLines(pathAppli);
+                        text = text + "Fichier Appli APD :\r\n" + lignesAppli[0] + "\r\n" + lignesAppli[1] + "\r\n" + lignesAppli[2] + "\r\n" + lignesAppli[3] + "\r\n\r\n";
                     }
                     catch
                     {
                         text = text + "Erreur fichier Appli APD non trouvé ou endommagé\r\n";
                     }
-                    string path = pathAppli.Substring(0, pathAppli.Length - 3) + "deq";
+                    string pathDeq = pathAppli.Substring(0, pathAppli.Length - 3) + "deq";
                     try
                     {
-                        string[] strArray3 = File.ReadAllLines(path);
-                        text = text + "Fichier DS DEQ : " + strArray3[0] + "\r\n";
+                        string[] lignesDeq = File.ReadAllLines(pathDeq);
+                        text = text + "Fichier DS DEQ : " + lignesDeq[0] + "\r\n";
                     }
                     catch
                     {
