@@ -600,27 +600,27 @@ namespace loader1
             RegistryKey key = Registry.ClassesRoot.OpenSubKey("http\\shell\\open\\command");
             if ((key != null) && (key.GetValue(string.Empty) != null))
             {
-                string str = key.GetValue(string.Empty) as string;
-                if (str != null)
+                string commande = key.GetValue(string.Empty) as string;
+                if (commande != null)
                 {
                     try
                     {
-                        if (str.Length > 0)
+                        if (commande.Length > 0)
                         {
-                            string[] strArray;
+                            string[] morceaux;
                             string fileName;
                             string arguments;
-                            if (str.Substring(0, 1) == "\"")
+                            if (commande.Substring(0, 1) == "\"")
                             {
-                                strArray = str.Split(new string[] { "\" " }, StringSplitOptions.None);
-                                fileName = strArray[0] + "\"";
-                                arguments = str.Substring(strArray[0].Length + 2);
+                                morceaux = commande.Split(new string[] { "\" " }, StringSplitOptions.None);
+                                fileName = morceaux[0] + "\"";
+                                arguments = commande.Substring(morceaux[0].Length + 2);
                             }
                             else
                             {
-                                strArray = str.Split(new string[] { " " }, StringSplitOptions.None);
-                                fileName = strArray[0];
-                                arguments = str.Substring(strArray[0].Length + 1);
+                                morceaux = commande.Split(new string[] { " " }, StringSplitOptions.None);
+                                fileName = morceaux[0];
+                                arguments = commande.Substring(morceaux[0].Length + 1);
                             }
                             Process.Start(fileName, arguments.Replace("%1", "http://www.dspiy.example/download.html"));
                         }
