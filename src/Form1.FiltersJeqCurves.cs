@@ -667,48 +667,48 @@ namespace loader1
         private void ImportMesure()
         {
             PointPairList list = new PointPairList();
-            double[] numArray = new double[0xfa00];
-            double[] numArray2 = new double[0xfa00];
-            double num2 = 0.0;
+            double[] frequences = new double[0xfa00];
+            double[] niveaux = new double[0xfa00];
+            double niveau = 0.0;
             try
             {
                 string pathImportC = Settings1.Default.pathImportC1;
-                string[] strArray = File.ReadAllLines(pathImportC);
-                int num = 0;
-                foreach (string str2 in strArray)
+                string[] lignes = File.ReadAllLines(pathImportC);
+                int nbPoints = 0;
+                foreach (string ligne in lignes)
                 {
-                    if (str2.Contains("*"))
+                    if (ligne.Contains("*"))
                     {
                         continue;
                     }
-                    if (str2.Length < 4)
+                    if (ligne.Length < 4)
                     {
                         break;
                     }
                     char[] separator = new char[] { ' ' };
-                    string[] strArray3 = str2.Split(separator);
-                    strArray3[0] = strArray3[0].Replace(".", ",");
-                    strArray3[1] = strArray3[1].Replace(".", ",");
-                    numArray[num] = Convert.ToDouble(strArray3[0], CultureInfo.GetCultureInfo("fr-FR"));
-                    numArray2[num] = Convert.ToDouble(strArray3[1], CultureInfo.GetCultureInfo("fr-FR"));
-                    num++;
+                    string[] champs = ligne.Split(separator);
+                    champs[0] = champs[0].Replace(".", ",");
+                    champs[1] = champs[1].Replace(".", ",");
+                    frequences[nbPoints] = Convert.ToDouble(champs[0], CultureInfo.GetCultureInfo("fr-FR"));
+                    niveaux[nbPoints] = Convert.ToDouble(champs[1], CultureInfo.GetCultureInfo("fr-FR"));
+                    nbPoints++;
                 }
                 int index = 0;
-                int num4 = 0;
-                double num5 = 0.0;
-                double num6 = 0.0;
-                while (num6 < numArray[0])
+                int nbPas = 0;
+                double logf = 0.0;
+                double frequence = 0.0;
+                while (frequence < frequences[0])
                 {
-                    num5 += 0.01;
-                    num4++;
-                    num6 = Math.Exp(num5);
+                    logf += 0.01;
+                    nbPas++;
+                    frequence = Math.Exp(logf);
                 }
-                while (num6 < numArray[num - 1])
+                while (frequence < frequences[nbPoints - 1])
                 {
-                    num5 += 0.01;
-                    num4++;
-                    num6 = Math.Exp(num5);
-                    while (numArray[index] < num6)
+                    logf += 0.01;
+                    nbPas++;
+                    frequence = Math.Exp(logf);
+                    while (frequences[index] < frequence)
                     {
                         index++;
                         if (index == 0xf618)
@@ -716,9 +716,9 @@ namespace loader1
                             break;
                         }
                     }
-                    num2 = (numArray2[index] - numArray2[index - 1]) / (numArray[index] - numArray[index - 1]);
-                    num2 = (num2 * (num6 - numArray[index - 1])) + numArray2[index - 1];
-                    list.Add(num6, num2 + this.offsetImportMesure);
+                    niveau = (niveaux[index] - niveaux[index - 1]) / (frequences[index] - frequences[index - 1]);
+                    niveau = (niveau * (frequence - frequences[index - 1])) + niveaux[index - 1];
+                    list.Add(frequence, niveau + this.offsetImportMesure);
                 }
                 this.fcourbe[10] = list;
                 this.flagcourbe[10] = 0;
