@@ -774,41 +774,41 @@ namespace loader1
             pathExportC = pathExportC.Substring(0, pathExportC.Length - 4) + "_" + numcourbe.ToString() + ".txt";
             try
             {
-                string text = "* Création :" + DateTime.Now.ToString("dd/MM/yy HH:mm") + "\r\n* Avec : " + this.titre_form + "\r\n";
-                string text3 = "* !!! Usage non commercial !!! \r\n ";
-                string text2 = "* Appli: " + Path.GetFileNameWithoutExtension(Settings1.Default.pathAppli) + " Courbe: " + numcourbe.ToString();
+                string enteteCreation = "* Création :" + DateTime.Now.ToString("dd/MM/yy HH:mm") + "\r\n* Avec : " + this.titre_form + "\r\n";
+                string enteteUsage = "* !!! Usage non commercial !!! \r\n ";
+                string enteteAppli = "* Appli: " + Path.GetFileNameWithoutExtension(Settings1.Default.pathAppli) + " Courbe: " + numcourbe.ToString();
                 this.fichieraW = new StreamWriter(pathExportC, false);
-                this.fichieraW.WriteLine(text + text3 + text2);
-                Form1.fresponse[] fresponseArray = this.dspiycurve(numcourbe, 0, 0, 0);
-                double num = 0.0;
+                this.fichieraW.WriteLine(enteteCreation + enteteUsage + enteteAppli);
+                Form1.fresponse[] reponse = this.dspiycurve(numcourbe, 0, 0, 0);
+                double frequence = 0.0;
                 int index = 0;
-                double y = 0.0;
-                double num4 = 0.0;
-                double num5 = 0.0;
-                string str = "";
-                string str2 = "";
-                string str3 = "";
-                while (num < 10.0)
+                double logf = 0.0;
+                double magnitude = 0.0;
+                double phase = 0.0;
+                string texteFrequence = "";
+                string texteMagnitude = "";
+                string textePhase = "";
+                while (frequence < 10.0)
                 {
-                    y += 0.01;
+                    logf += 0.01;
                     index++;
-                    num = Math.Exp(y);
+                    frequence = Math.Exp(logf);
                 }
-                while (num < 20000.0)
+                while (frequence < 20000.0)
                 {
-                    y += 0.01;
+                    logf += 0.01;
                     index++;
-                    num = Math.Exp(y);
-                    num4 = fresponseArray[index].magnitude;
-                    num5 = fresponseArray[index].phase;
-                    str2 = num4.ToString();
-                    str2 = str2.Replace(",", ".");
-                    str3 = num5.ToString();
-                    str3 = str3.Replace(",", ".");
-                    str = num.ToString();
-                    str = str.Replace(",", ".");
+                    frequence = Math.Exp(logf);
+                    magnitude = reponse[index].magnitude;
+                    phase = reponse[index].phase;
+                    texteMagnitude = magnitude.ToString();
+                    texteMagnitude = texteMagnitude.Replace(",", ".");
+                    textePhase = phase.ToString();
+                    textePhase = textePhase.Replace(",", ".");
+                    texteFrequence = frequence.ToString();
+                    texteFrequence = texteFrequence.Replace(",", ".");
                     StreamWriter fichieraW = this.fichieraW;
-                    string[] textArray1 = new string[] { str, " ", str2, " ", str3 };
+                    string[] textArray1 = new string[] { texteFrequence, " ", texteMagnitude, " ", textePhase };
                     fichieraW.WriteLine(string.Concat(textArray1));
                 }
                 this.fichieraW.Close();
