@@ -807,9 +807,7 @@ namespace loader1
                     textePhase = textePhase.Replace(",", ".");
                     texteFrequence = frequence.ToString();
                     texteFrequence = texteFrequence.Replace(",", ".");
-                    StreamWriter fichieraW = this.fichieraW;
-                    string[] textArray1 = new string[] { texteFrequence, " ", texteMagnitude, " ", textePhase };
-                    fichieraW.WriteLine(string.Concat(textArray1));
+                    this.fichieraW.WriteLine(texteFrequence + " " + texteMagnitude + " " + textePhase);
                 }
                 this.fichieraW.Close();
             }
