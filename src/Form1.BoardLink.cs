@@ -500,7 +500,7 @@ namespace loader1
                         }
                     }
                 }
-                this.out_dsp(cmd, (short)adr, (short)len, buff);
+                this.out_dsp(cmd, adr, len, buff);
             }
             catch {
                 this.labelInfoParamDSP.Text = "erreur fichier APPLI Program ";
@@ -579,17 +579,17 @@ namespace loader1
                             reg[1] = (byte)(myint >> 16);
                             reg[2] = (byte)(myint >> 8);
                             reg[3] = (byte)(myint);
-                            buff[adrr * 4] = (byte)reg[0];
-                            buff[adrr * 4 + 1] = (byte)reg[1];
-                            buff[adrr * 4 + 2] = (byte)reg[2];
-                            buff[adrr * 4 + 3] = (byte)reg[3];
+                            buff[adrr * 4] = reg[0];
+                            buff[adrr * 4 + 1] = reg[1];
+                            buff[adrr * 4 + 2] = reg[2];
+                            buff[adrr * 4 + 3] = reg[3];
                         }
                         else {
                             To523(value);
-                            buff[adrr * 4] = (byte)param_hex[0];
-                            buff[adrr * 4 + 1] = (byte)param_hex[1];
-                            buff[adrr * 4 + 2] = (byte)param_hex[2];
-                            buff[adrr * 4 + 3] = (byte)param_hex[3];
+                            buff[adrr * 4] = param_hex[0];
+                            buff[adrr * 4 + 1] = param_hex[1];
+                            buff[adrr * 4 + 2] = param_hex[2];
+                            buff[adrr * 4 + 3] = param_hex[3];
                         }
                         nb++;
                     }
@@ -855,10 +855,10 @@ namespace loader1
             buff[5] = (byte)(adr);
             buff[6] = 0;
             buff[7] = 4;
-            buff[8] = (byte)this.param_hex[0];
-            buff[9] = (byte)this.param_hex[1];
-            buff[10] = (byte)this.param_hex[2];
-            buff[11] = (byte)this.param_hex[3];
+            buff[8] = this.param_hex[0];
+            buff[9] = this.param_hex[1];
+            buff[10] = this.param_hex[2];
+            buff[11] = this.param_hex[3];
             for (int i = 4; i < 12; i++) {
                 buff[12] = (byte)(buff[12] + buff[i]);
             }
@@ -881,11 +881,11 @@ namespace loader1
             buff[5] = (byte)(adr);
             buff[6] = 0;
             buff[7] = 4;
-            buff[8] = (byte)this.param_hex[0];
-            buff[9] = (byte)this.param_hex[1];
-            buff[10] = (byte)this.param_hex[2];
-            buff[11] = (byte)this.param_hex[3];
-            buff[12] = (byte)location;
+            buff[8] = this.param_hex[0];
+            buff[9] = this.param_hex[1];
+            buff[10] = this.param_hex[2];
+            buff[11] = this.param_hex[3];
+            buff[12] = location;
             for (int i = 4; i < 13; i++) {
                 buff[13] = (byte)(buff[13] + buff[i]);
             }
