@@ -259,7 +259,6 @@ namespace loader1
         private void timer1_Tick(object sender, System.EventArgs e) {
             int[] p = new int[250];
             byte[] buff = new byte[20];
-            int wp = 0;
             if (usb_branche == 0) {
                 dspiyconnect = 0;
                 return;
@@ -282,8 +281,7 @@ namespace loader1
                     return;
                 }
                 for (int i = 0; i < 6; i++) {
-                    wp = this.SerialReadByte();
-                    p[i] = wp;
+                    p[i] = this.SerialReadByte();
                 }
                 double offsetdB = p[1];
                 if (offsetdB > 127) {
@@ -491,8 +489,7 @@ namespace loader1
                             }
                             int valeur;
                             valeur = int.Parse(totale, System.Globalization.NumberStyles.HexNumber);
-                            byte f = System.Convert.ToByte(valeur);
-                            buff[ll] = f;
+                            buff[ll] = System.Convert.ToByte(valeur);
                             ll++;
                         }
                         if (ll >= len) {
