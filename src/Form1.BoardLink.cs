@@ -30,11 +30,11 @@ namespace loader1
                 dlg.FilterIndex = 2;
                 dlg.Title = "sélection fichier filtres à importer";
                 if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                    string text = "";
+                    string nomFichier = "";
                     if ((myStream = dlg.OpenFile()) != null) {
-                        text = dlg.FileName;
+                        nomFichier = dlg.FileName;
                         myStream.Close();
-                        System.IO.File.Copy(text, pathtempodeq, true);
+                        System.IO.File.Copy(nomFichier, pathtempodeq, true);
                     }
                     int modifappliTEMP = modifappli;
                     modifappli = 1;
