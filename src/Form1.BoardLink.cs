@@ -71,16 +71,16 @@ namespace loader1
                     string[] lines = System.IO.File.ReadAllLines(DefaultPath);
                     foreach (string chaine in lines) {
                         if (chaine.Contains("D01_IR_")) {
-                            string[] test1 = chaine.Split(' ');
+                            string[] champsImport = chaine.Split(' ');
                             try {
                                 string[] source = System.IO.File.ReadAllLines(pathtempoapp);
                                 System.IO.StringWriter sw = new System.IO.StringWriter();
                                 for (int ii = 0; ii < source.Length; ii++) {
-                                    string[] test = source[ii].Split(' ');
-                                    if (test[0] == test1[0]) {
-                                        test[1] = test1[1];
-                                        test[2] = test1[2];
-                                        sw.WriteLine(test[0] + " " + test[1] + " " + test[2]);
+                                    string[] champs = source[ii].Split(' ');
+                                    if (champs[0] == champsImport[0]) {
+                                        champs[1] = champsImport[1];
+                                        champs[2] = champsImport[2];
+                                        sw.WriteLine(champs[0] + " " + champs[1] + " " + champs[2]);
                                     }
                                     else {
                                         sw.WriteLine(source[ii]);
@@ -119,16 +119,16 @@ namespace loader1
                     string[] lines = System.IO.File.ReadAllLines(DefaultPath);
                     foreach (string chaine in lines) {
                         if (!chaine.Contains("D01_PRESET_NAME") && !chaine.Contains("D01_LEVEL_DETECT") && !chaine.Contains("D01_EXTENSION") && !chaine.Contains("D01_ADR_VOL") && chaine.Contains("D01_")) {
-                            string[] test1 = chaine.Split(' ');
+                            string[] champsImport = chaine.Split(' ');
                             try {
                                 string[] source = System.IO.File.ReadAllLines(pathtempoapp);
                                 System.IO.StringWriter sw = new System.IO.StringWriter();
                                 for (int ii = 0; ii < source.Length; ii++) {
-                                    string[] test = source[ii].Split(' ');
-                                    if (test[0] == test1[0]) {
-                                        test[1] = test1[1];
-                                        test[2] = test1[2];
-                                        sw.WriteLine(test[0] + " " + test[1] + " " + test[2]);
+                                    string[] champs = source[ii].Split(' ');
+                                    if (champs[0] == champsImport[0]) {
+                                        champs[1] = champsImport[1];
+                                        champs[2] = champsImport[2];
+                                        sw.WriteLine(champs[0] + " " + champs[1] + " " + champs[2]);
                                     }
                                     else {
                                         sw.WriteLine(source[ii]);
