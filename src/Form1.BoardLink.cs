@@ -463,36 +463,36 @@ namespace loader1
             short adr = 0;
             short len = 0;
             byte[] buff = new byte[65000];
-            string totale = "";
-            int ll = 0;
+            string hexa = "";
+            int nbOctets = 0;
             this.out_dsp(3, 0x81C, 2, buff);
             try {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
-                int ii = 0;
+                int dansBloc = 0;
                 foreach (string chaine in lines) {
-                    if (ii == 0 && chaine.Contains("DSP1_PROGRAM_DATA")) {
-                        string[] test = chaine.Split(' ');
-                        adr = System.Convert.ToInt16(test[1]);
-                        len = System.Convert.ToInt16(test[2]);
-                        ii = 1;
-                        ll = 0;
+                    if (dansBloc == 0 && chaine.Contains("DSP1_PROGRAM_DATA")) {
+                        string[] champs = chaine.Split(' ');
+                        adr = System.Convert.ToInt16(champs[1]);
+                        len = System.Convert.ToInt16(champs[2]);
+                        dansBloc = 1;
+                        nbOctets = 0;
                     }
                     else
-                    if (ii == 1) {
-                        string[] source = chaine.Split(',');
-                        for (int i = 0; i < (source.Length - 1); i++) {
+                    if (dansBloc == 1) {
+                        string[] octets = chaine.Split(',');
+                        for (int i = 0; i < (octets.Length - 1); i++) {
                             if (i == 0) {
-                                totale = source[i].Substring(2);
+                                hexa = octets[i].Substring(2);
                             }
                             else {
-                                totale = source[i].Substring(3);
+                                hexa = octets[i].Substring(3);
                             }
                             int valeur;
-                            valeur = int.Parse(totale, System.Globalization.NumberStyles.HexNumber);
-                            buff[ll] = System.Convert.ToByte(valeur);
-                            ll++;
+                            valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
+                            buff[nbOctets] = System.Convert.ToByte(valeur);
+                            nbOctets++;
                         }
-                        if (ll >= len) {
+                        if (nbOctets >= len) {
                             break;
                         }
                     }
