@@ -509,35 +509,35 @@ namespace loader1
         private void LoadAllParam(byte cmd) {
             byte[] buff = new byte[5000];
             byte[] reg = new byte[10];
-            short maxlen = 0;
+            short adresseMax = 0;
             for (int i = 0; i < 5000; i++) {
                 buff[i] = 0;
             }
             try {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
-                int ii = 0;
+                int dansBloc = 0;
                 int nb = 0;
                 foreach (string chaine in lines) {
-                    if (ii == 0 && chaine.Contains("parametre DSP")) {
-                        ii = 1;
-                    } else if (ii == 1) {
+                    if (dansBloc == 0 && chaine.Contains("parametre DSP")) {
+                        dansBloc = 1;
+                    } else if (dansBloc == 1) {
                         if (chaine.Length < 4) {
                             break;
                         }
-                        string[] test = chaine.Split(' ');
-                        short adrr = System.Convert.ToInt16(test[1]);
-                        if (adrr > maxlen) {
-                            maxlen = adrr;
+                        string[] champs = chaine.Split(' ');
+                        short adresse = System.Convert.ToInt16(champs[1]);
+                        if (adresse > adresseMax) {
+                            adresseMax = adresse;
                         }
-                        double value = System.Convert.ToDouble(test[2]);
-                        if (test[0].IndexOf("EQ1940Single") != -1) {
-                            if (test[0].IndexOf("1A") != -1) {
+                        double value = System.Convert.ToDouble(champs[2]);
+                        if (champs[0].IndexOf("EQ1940Single") != -1) {
+                            if (champs[0].IndexOf("1A") != -1) {
                                 value = 0 - value;
                             }
-                            if (test[0].IndexOf("2A") != -1) {
+                            if (champs[0].IndexOf("2A") != -1) {
                                 value = 0 - value;
                             }
-                            string[] nofreq = test[0].Split('e', 'A', 'B');
+                            string[] nofreq = champs[0].Split('e', 'A', 'B');
                             if (nofreq.Length == 3) {
                                 nofreq[1] = nofreq[1].Substring(0, nofreq[1].Length - 1);
                                 int freq = System.Convert.ToInt16(nofreq[1]);
@@ -564,11 +564,11 @@ namespace loader1
                                 }
                             }
                         }
-                        if (test[0].IndexOf("Gain1940AlgNS") != -1) {
+                        if (champs[0].IndexOf("Gain1940AlgNS") != -1) {
                             value = 0.0001;
                         }
-                        if (test[0].IndexOf("MultCtrlDelGrowAlg") != -1) {
-                            uint myint = System.Convert.ToUInt32(test[2]);
+                        if (champs[0].IndexOf("MultCtrlDelGrowAlg") != -1) {
+                            uint myint = System.Convert.ToUInt32(champs[2]);
                             if (myint == 0) {
                                 myint = 1;
                             }
@@ -576,26 +576,26 @@ namespace loader1
                             reg[1] = (byte)(myint >> 16);
                             reg[2] = (byte)(myint >> 8);
                             reg[3] = (byte)(myint);
-                            buff[adrr * 4] = reg[0];
-                            buff[adrr * 4 + 1] = reg[1];
-                            buff[adrr * 4 + 2] = reg[2];
-                            buff[adrr * 4 + 3] = reg[3];
+                            buff[adresse * 4] = reg[0];
+                            buff[adresse * 4 + 1] = reg[1];
+                            buff[adresse * 4 + 2] = reg[2];
+                            buff[adresse * 4 + 3] = reg[3];
                         }
                         else {
                             To523(value);
-                            buff[adrr * 4] = param_hex[0];
-                            buff[adrr * 4 + 1] = param_hex[1];
-                            buff[adrr * 4 + 2] = param_hex[2];
-                            buff[adrr * 4 + 3] = param_hex[3];
+                            buff[adresse * 4] = param_hex[0];
+                            buff[adresse * 4 + 1] = param_hex[1];
+                            buff[adresse * 4 + 2] = param_hex[2];
+                            buff[adresse * 4 + 3] = param_hex[3];
                         }
                         nb++;
                     }
                 }
-                if (maxlen > 1023) {
-                    maxlen = 1023;
+                if (adresseMax > 1023) {
+                    adresseMax = 1023;
                 }
 
-                this.out_dsp(3, 0, (short)((maxlen + 1) * 4), buff);
+                this.out_dsp(3, 0, (short)((adresseMax + 1) * 4), buff);
                 if (adr_mux == 1) {
                     this.log_error = this.log_error + "LoadAllParam: error Appli Param\r\n";
                 }
