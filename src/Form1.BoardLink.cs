@@ -609,141 +609,141 @@ namespace loader1
 
         private void LoadAllRegister(byte cmd) {
             byte[] reg = new byte[10];
-            string chain;
-            int val;
+            string hexa;
+            int valeur;
             try
             {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
                 foreach (string chaine in lines)
                 {
-                    string[] test = chaine.Split(' ');
-                    if (test.Length == 3)
+                    string[] champs = chaine.Split(' ');
+                    if (champs.Length == 3)
                     {
                         for (int i = 0; i < 5; i++)
                         {
                             reg[i] = 0;
                         }
-                        switch (test[0])
+                        switch (champs[0])
                         {
                             case "REG_COREREGISTER":
                                 {
                                     // REG_COREREGISTER
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x81C, 2, reg);
                                 }
                                 break;
                             case "REG_RAMREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 8 bits
-                                    reg[0] = (byte)(val);
+                                    reg[0] = (byte)(valeur);
                                     this.out_dsp(3, 0x81D, 1, reg);
                                 }
                                 break;
                             case "REG_SERIALOUTREGISTER1":
                                 {
                                     // REG_SERIALOUTREGISTER1
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x81E, 2, reg);
                                 }
                                 break;
                             case "REG_SERIALINPUTREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 8 bits
-                                    reg[0] = (byte)(val);
+                                    reg[0] = (byte)(valeur);
                                     this.out_dsp(3, 0x81F, 1, reg);
                                 }
                                 break;
                             case "REG_MPCFG0":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 24 bits
-                                    reg[0] = (byte)(val >> 16);
-                                    reg[1] = (byte)(val >> 8);
-                                    reg[2] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 16);
+                                    reg[1] = (byte)(valeur >> 8);
+                                    reg[2] = (byte)(valeur);
                                     this.out_dsp(3, 0x820, 3, reg);
                                 }
                                 break;
                             case "REG_MPCFG1":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 24 bits
-                                    reg[0] = (byte)(val >> 16);
-                                    reg[1] = (byte)(val >> 8);
-                                    reg[2] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 16);
+                                    reg[1] = (byte)(valeur >> 8);
+                                    reg[2] = (byte)(valeur);
                                     this.out_dsp(3, 0x821, 3, reg);
                                 }
                                 break;
                             case "REG_ANALOGPOWERDOWNREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x822, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER3":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x827, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER2":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x826, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER1":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x825, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER0":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x824, 2, reg);
                                 }
                                 break;
                             case "REG_TESTREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x823, 2, reg);
                                 }
                                 break;
