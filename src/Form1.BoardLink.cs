@@ -766,44 +766,44 @@ namespace loader1
             }
             try {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
-                int ii = 0;
+                int dansBloc = 0;
                 foreach (string chaine in lines) {
-                    if (ii == 0 && chaine.Contains("parametre uc")) {
-                        ii = 1;
+                    if (dansBloc == 0 && chaine.Contains("parametre uc")) {
+                        dansBloc = 1;
                     }
                     else
-                    if (ii == 1) {
+                    if (dansBloc == 1) {
                         if (chaine.Length < 4) {
                             break;
                         }
-                        string[] test = chaine.Split(' ');
-                        short adrr = System.Convert.ToInt16(test[1]);
-                        if (test[0] == "D01_PRESET_NAME") {
-                            if (adrr < 121) {
+                        string[] champs = chaine.Split(' ');
+                        short adresse = System.Convert.ToInt16(champs[1]);
+                        if (champs[0] == "D01_PRESET_NAME") {
+                            if (adresse < 121) {
                                 for (int i = 0; i < 12; i++) {
-                                    if (i < test[2].Length) {
-                                        buff[adrr + i] = (byte)test[2][i];
+                                    if (i < champs[2].Length) {
+                                        buff[adresse + i] = (byte)champs[2][i];
                                     }
                                     else {
-                                        buff[adrr + i] = 0;
+                                        buff[adresse + i] = 0;
                                     }
                                 }
                             }
                         }
                         else {
-                            if (test[2][0] == '-') {
-                                int val = System.Convert.ToInt16(test[2]);
+                            if (champs[2][0] == '-') {
+                                int val = System.Convert.ToInt16(champs[2]);
                                 val = -val;
-                                test[2] = val.ToString();
+                                champs[2] = val.ToString();
                             }
-                            byte f = System.Convert.ToByte(test[2]);
-                            if (test[0].IndexOf("D01_DSP") != -1) {
+                            byte octet = System.Convert.ToByte(champs[2]);
+                            if (champs[0].IndexOf("D01_DSP") != -1) {
                                 if (dspiy == 2) {
-                                    f += 10;
+                                    octet += 10;
                                 }
                             }
-                            if (adrr < 121) {
-                                buff[adrr] = f;
+                            if (adresse < 121) {
+                                buff[adresse] = octet;
                             }
                         }
                     }
