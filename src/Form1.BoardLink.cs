@@ -164,7 +164,7 @@ namespace loader1
             register[1] = 0x19;
             // REG_COREREGISTER
             this.out_dsp(3, 0x81C, 2, register);
-            this.LoadAllPramUC();
+            this.LoadAllParamUC();
             if (!comboBoxPresetLink.Enabled | comboBoxPresetLink.SelectedIndex == 0) {
                 this.LoadProgramDSP(3);
                 if (!checkBoxCoefjEQ.Checked && !checkBox2.Checked) {
@@ -759,7 +759,7 @@ namespace loader1
             }
         }
 
-        private void LoadAllPramUC() {
+        private void LoadAllParamUC() {
             byte[] buff = new byte[250];
             for (int i = 0; i < 121; i++) {
                 buff[i] = 0;
