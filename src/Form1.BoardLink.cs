@@ -818,19 +818,19 @@ namespace loader1
 
         private void out_dsp(byte cmd, short adr, short length, byte[] databuf) {
             byte[] buff = new byte[65500];
-            byte lentx, lenrx;
+            byte lenHaut, lenBas;
             byte cks = 0;
             int i;
-            lentx = (byte)(length >> 8);
-            lenrx = (byte)(length & 0xFF);
+            lenHaut = (byte)(length >> 8);
+            lenBas = (byte)(length & 0xFF);
             buff[0] = 0x9;
             buff[1] = 0x55;
             buff[2] = 1;
             buff[3] = cmd;
             buff[4] = (byte)(adr >> 8);
             buff[5] = (byte)(adr);
-            buff[6] = lentx;
-            buff[7] = lenrx;
+            buff[6] = lenHaut;
+            buff[7] = lenBas;
             for (i = 0; i < length; i++) {
                 buff[i + 8] = databuf[i];
                 cks += databuf[i];
