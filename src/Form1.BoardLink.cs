@@ -839,10 +839,10 @@ namespace loader1
             this.rsout(buff, 0, (8 + length + 1));
         }
 
-        private void out_param_dsp(short adr, double da) {
+        private void out_param_dsp(short adr, double valeur) {
             byte[] buff = new byte[20];
             buff[12] = 0;
-            this.To523(da);
+            this.To523(valeur);
             buff[0] = 0x9;
             buff[1] = 0x55;
             buff[2] = 1;
@@ -862,13 +862,13 @@ namespace loader1
             this.rsout(buff, 0, 13);
         }
 
-        private void out_param_dsp_safe(short adr, double da, byte location) {
+        private void out_param_dsp_safe(short adr, double valeur, byte location) {
             if (this.buttonUpdateToRam.Enabled == false) {
                 return;
             }
             byte[] buff = new byte[20];
             buff[12] = 0;
-            this.To523(da);
+            this.To523(valeur);
             buff[0] = 0x9;
             buff[1] = 0x55;
             buff[2] = 1;
