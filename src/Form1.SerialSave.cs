@@ -33,7 +33,7 @@ namespace loader1
 				{
 					cnt2 = (uint)(count-4000);
 					
-					for (int i=(int) 4000; i<count; i++)
+					for (int i=4000; i<count; i++)
 					{ buf[i-4000] = buf[i];}
 					
 					SLABHIDTOUART.HidUart_Write(deviceHID, buf, cnt2, ref actualcount);
@@ -67,7 +67,7 @@ namespace loader1
 		{
 			if (numDevicesHID != 0)
 			{
-				SLABHIDTOUART.HidUart_Open (ref deviceHID, 0, (ushort) 0x10C4, (ushort) 0xEAB0);
+				SLABHIDTOUART.HidUart_Open (ref deviceHID, 0, 0x10C4, 0xEAB0);
 				SLABHIDTOUART.HidUart_SetUartConfig(deviceHID, 57600, 3, 0, 0, 1);
 				SLABHIDTOUART.HidUart_FlushBuffers(deviceHID, true, true);
 				SLABHIDTOUART.HidUart_SetUartEnable(deviceHID, true);
@@ -152,12 +152,12 @@ namespace loader1
 							break;
 						}
 						String[] Fields = line.Split(' ');
-						Int16 adress = (Int16)Convert.ToInt16(Fields[1]);
-						Double defaultVal = (Double)Convert.ToDouble(Fields[2]);
+						Int16 adress = Convert.ToInt16(Fields[1]);
+						Double defaultVal = Convert.ToDouble(Fields[2]);
 						if (Fields[0] == pname)
 						{
 							labelInfoParamDSP.Text = "";
-							return (Int16)adress;
+							return adress;
 						}
 						indexParamDSP++;
 					}
