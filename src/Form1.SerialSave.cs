@@ -470,7 +470,7 @@ namespace loader1
         private void syncroapd()  //per area
         {
 
-            int aa = modifappli;
+            int modif_appli_backup = modifappli;
             modifappli = 1;
 
             for (int gindex = 1; gindex < nbbiquad[voie * 4 + 1] + 1; gindex++)
@@ -483,39 +483,39 @@ namespace loader1
 			CrossEq(3);
 
             decimal cdelay = new decimal(0);
-			int bdspiy = 3 + voie * 3;
-            string sdspiy = bdspiy.ToString();
+			int numalg = 3 + voie * 3;
+            string snumalg = numalg.ToString();
             cdelay = numericUpDownDelaiLow1.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 2 + voie * 3;
-            sdspiy = bdspiy.ToString();
+			numalg = 2 + voie * 3;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelaiMid1.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 1 + voie * 3;
-            sdspiy = bdspiy.ToString();
+			numalg = 1 + voie * 3;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelaiHigh1.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 7 + voie * 2;
-            sdspiy = bdspiy.ToString();
+			numalg = 7 + voie * 2;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelayT1.Value;
-            if (type_appli != 5) { sdspiy = "7"; cdelay = numericUpDownDelaiGlobal.Value; } // délai global hors Sous_Bess
+            if (type_appli != 5) { snumalg = "7"; cdelay = numericUpDownDelaiGlobal.Value; } // délai global hors Sous_Bess
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 8 + voie * 2;
-            sdspiy = bdspiy.ToString();
+			numalg = 8 + voie * 2;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelayT2.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 
 
-			modifappli = aa;
+			modifappli = modif_appli_backup;
         }
     }
 }
