@@ -29,10 +29,10 @@ namespace loader1
         try
 
         {
-            int ind2 = 0; //variable temporaire d'index
-            string[] lines2 = File.ReadAllLines(pathtempoapp);
+            int index = 0; //variable temporaire d'index
+            string[] lines = File.ReadAllLines(pathtempoapp);
             
-                    foreach (string line in lines2)
+                    foreach (string line in lines)
 
                     {
                         ligne++;
@@ -122,7 +122,7 @@ namespace loader1
                                     adr_mux = Convert.ToInt16(valeurs[2]);
                                 break;
                                 case "D01_EXTENSION":
-                                     ind2 = Convert.ToInt16(valeurs[2]);
+                                     index = Convert.ToInt16(valeurs[2]);
                                         if (adr_mux != 255)
                                         {
 
@@ -154,7 +154,7 @@ namespace loader1
                                         }
                                         else
                                         {
-                                             if (ind2 == 0)
+                                             if (index == 0)
                                              {
                                                 comboBoxDin.Items.Clear();
                                                 comboBoxDin.Items.Insert(0, "Input Analog");
@@ -174,7 +174,7 @@ namespace loader1
 
                                         }
                                  
-                                    comboBoxDin.SelectedIndex = ind2;
+                                    comboBoxDin.SelectedIndex = index;
                                 break;
                                 case "D01_PRESET_POWER_ON":
                                     comboBoxPresetPowerOn.SelectedIndex = Convert.ToInt16(valeurs[2]);
@@ -281,20 +281,20 @@ namespace loader1
                                   }
                                     break;
                                 case "D01_STEPVOLUME":
-                                        ind2 = Convert.ToInt16(valeurs[2]);
-                                        if(ind2>5)ind2=0;
-                                     comboBoxIRVolumeStep.SelectedIndex = ind2;
+                                        index = Convert.ToInt16(valeurs[2]);
+                                        if(index>5)index=0;
+                                     comboBoxIRVolumeStep.SelectedIndex = index;
                                 break;
                                     case "D01_LED2STB":
-                                        ind2 = Convert.ToInt16(valeurs[2]);
-                                        if(ind2>1)ind2=0;
-                                     comboBoxLED2stb.SelectedIndex = ind2;
+                                        index = Convert.ToInt16(valeurs[2]);
+                                        if(index>1)index=0;
+                                     comboBoxLED2stb.SelectedIndex = index;
                                 break;
                                 
                                 case "monomux1940ns1_0":
-                                      ind2 = Convert.ToInt16(valeurs[2]);
-                                      if (ind2 == 1)comboBoxInputVoie.SelectedIndex = 0;
-                                      if (ind2 == 0) comboBoxInputVoie.SelectedIndex = 1;
+                                      index = Convert.ToInt16(valeurs[2]);
+                                      if (index == 1)comboBoxInputVoie.SelectedIndex = 0;
+                                      if (index == 0) comboBoxInputVoie.SelectedIndex = 1;
                                 break;
 
                                         case "TypeApp:":
