@@ -387,7 +387,7 @@ namespace loader1
         {
 
         int modif_appli_backup = modifappli;
-        int line_conut = 0;
+        int ligne = 0;
             versionconversion = 0;
 
             #region Code pour lecture filtres DEQ
@@ -427,99 +427,99 @@ namespace loader1
 
               foreach (string line in lines)
               {
-                line_conut++;
-                string[] valeurs2 = line.Split(new char[] { ' ' });//sépare les termes en char ' '
-                string[] valeurs3 = valeurs2[0].Split(new char[] { '_' });//sépare les termes en char '_'
+                ligne++;
+                string[] valeurs = line.Split(new char[] { ' ' });//sépare les termes en char ' '
+                string[] termes = valeurs[0].Split(new char[] { '_' });//sépare les termes en char '_'
 
                 #region egalisations par le menu Egalisation
 
-                    if (valeurs3[0] == V_L + "GLOBALBIQUAD") 
+                    if (termes[0] == V_L + "GLOBALBIQUAD") 
                     {
-                        if (valeurs3[3] == "F") f_global[Convert.ToInt16(valeurs3[2]) - 1].Value = Convert.ToInt16(valeurs2[1]);
-                        if (valeurs3[3] == "Q") q_global[Convert.ToInt16(valeurs3[2]) - 1].Value =Convert.ToDecimal( valeurs2[1]);
-                        if (valeurs3[3] == "G") boost_global[Convert.ToInt16(valeurs3[2]) - 1].Value =Convert.ToDecimal(  valeurs2[1]);
-                        if (valeurs3[3] == "T")
+                        if (termes[3] == "F") f_global[Convert.ToInt16(termes[2]) - 1].Value = Convert.ToInt16(valeurs[1]);
+                        if (termes[3] == "Q") q_global[Convert.ToInt16(termes[2]) - 1].Value =Convert.ToDecimal( valeurs[1]);
+                        if (termes[3] == "G") boost_global[Convert.ToInt16(termes[2]) - 1].Value =Convert.ToDecimal(  valeurs[1]);
+                        if (termes[3] == "T")
                         {
-                            if (valeurs3[2].Length<2) type_global[Convert.ToInt16(valeurs3[2]) - 1].SelectedItem = line.Substring(20, (line.Length - 20));
-                            else type_global[Convert.ToInt16(valeurs3[2]) - 1].SelectedItem = line.Substring(21, (line.Length - 21));
+                            if (termes[2].Length<2) type_global[Convert.ToInt16(termes[2]) - 1].SelectedItem = line.Substring(20, (line.Length - 20));
+                            else type_global[Convert.ToInt16(termes[2]) - 1].SelectedItem = line.Substring(21, (line.Length - 21));
                             
                         }
                         
-                        if (valeurs3[3] == "B") 
+                        if (termes[3] == "B") 
                         {
-                            if (valeurs2[1] == "1" )  bypass_global[Convert.ToInt16(valeurs3[2]) - 1].Checked = true;
-                            else bypass_global[Convert.ToInt16(valeurs3[2]) - 1].Checked = false;
+                            if (valeurs[1] == "1" )  bypass_global[Convert.ToInt16(termes[2]) - 1].Checked = true;
+                            else bypass_global[Convert.ToInt16(termes[2]) - 1].Checked = false;
                         }
-                        if (valeurs3[3] == "P") 
+                        if (termes[3] == "P") 
                         {
-                            if (valeurs2[1] == "1") checkBoxInversPh.Checked = true;
+                            if (valeurs[1] == "1") checkBoxInversPh.Checked = true;
                             else checkBoxInversPh.Checked = false;
                         }
                     }
-                    if (valeurs3[0] == V_L+"VOIESSBIQUAD") 
+                    if (termes[0] == V_L+"VOIESSBIQUAD") 
                     {
                         
-                        if (valeurs3[3] == "F") f_voie[Convert.ToInt16(valeurs3[2]) - 1].Value = Convert.ToInt16(valeurs2[1]) ;
-                        if (valeurs3[3] == "Q") q_voie[Convert.ToInt16(valeurs3[2]) - 1].Value = Convert.ToDecimal(valeurs2[1]);
-                        if (valeurs3[3] == "G") boost_voie[Convert.ToInt16(valeurs3[2]) - 1].Value = Convert.ToDecimal(valeurs2[1]);
-                        if (valeurs3[3] == "T") { if (valeurs3[2].Length < 2) type_voie[Convert.ToInt16(valeurs3[2]) - 1].SelectedItem = line.Substring(20, (line.Length - 20));
-                        else type_voie[Convert.ToInt16(valeurs3[2]) - 1].SelectedItem = line.Substring(21, (line.Length - 21));
+                        if (termes[3] == "F") f_voie[Convert.ToInt16(termes[2]) - 1].Value = Convert.ToInt16(valeurs[1]) ;
+                        if (termes[3] == "Q") q_voie[Convert.ToInt16(termes[2]) - 1].Value = Convert.ToDecimal(valeurs[1]);
+                        if (termes[3] == "G") boost_voie[Convert.ToInt16(termes[2]) - 1].Value = Convert.ToDecimal(valeurs[1]);
+                        if (termes[3] == "T") { if (termes[2].Length < 2) type_voie[Convert.ToInt16(termes[2]) - 1].SelectedItem = line.Substring(20, (line.Length - 20));
+                        else type_voie[Convert.ToInt16(termes[2]) - 1].SelectedItem = line.Substring(21, (line.Length - 21));
                             }
-                        if (valeurs3[3] == "B")
+                        if (termes[3] == "B")
                         {
-                            if (valeurs2[1] == "1") bypass_voie[Convert.ToInt16(valeurs3[2]) - 1].Checked = true;
-                            else bypass_voie[Convert.ToInt16(valeurs3[2]) - 1].Checked = false;
+                            if (valeurs[1] == "1") bypass_voie[Convert.ToInt16(termes[2]) - 1].Checked = true;
+                            else bypass_voie[Convert.ToInt16(termes[2]) - 1].Checked = false;
                         }
-                        if (valeurs3[3] == "LT")
+                        if (termes[3] == "LT")
                         {
-                            LT_voies[Convert.ToInt16(valeurs3[2])]= valeurs2[1] +" "+ valeurs2[2] +" "+ valeurs2[3] +" "+valeurs2[4];
+                            LT_voies[Convert.ToInt16(termes[2])]= valeurs[1] +" "+ valeurs[2] +" "+ valeurs[3] +" "+valeurs[4];
                         }
                         
 
                     }
                     
-                    if (valeurs2[0] == V_L + "CROSS_LOW_F") numericUpDownLowFreq1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_LOW_G") numericUpDownLowGain1.Value = Convert.ToDecimal(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_LOW_T") comboBoxLowType.SelectedItem = line.Substring(13, (line.Length - 13));
-                    if (valeurs2[0] == V_L + "CROSS_LOW_P") { if (valeurs2[1] == "1") checkBoxInvLow1.Checked = true;else checkBoxInvLow1.Checked = false; }
+                    if (valeurs[0] == V_L + "CROSS_LOW_F") numericUpDownLowFreq1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_LOW_G") numericUpDownLowGain1.Value = Convert.ToDecimal(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_LOW_T") comboBoxLowType.SelectedItem = line.Substring(13, (line.Length - 13));
+                    if (valeurs[0] == V_L + "CROSS_LOW_P") { if (valeurs[1] == "1") checkBoxInvLow1.Checked = true;else checkBoxInvLow1.Checked = false; }
 
-                    if (valeurs2[0] == V_L + "CROSS_MID_L") numericUpDownMidLFreq1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_MID_H") numericUpDownMidHFreq1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_MID_G") numericUpDownMidGain1.Value = Convert.ToDecimal(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_MID_T") comboBoxMidType.SelectedItem = line.Substring(13, (line.Length - 13)); 
-                    if (valeurs2[0] == V_L + "CROSS_MIH_T") comboBoxMidHType.SelectedItem = line.Substring(13, (line.Length - 13)); 
-                    if (valeurs2[0] == V_L + "CROSS_MID_P") { if (valeurs2[1] == "1") checkBoxInvMid1.Checked = true;  else checkBoxInvMid1.Checked = false; }
+                    if (valeurs[0] == V_L + "CROSS_MID_L") numericUpDownMidLFreq1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_MID_H") numericUpDownMidHFreq1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_MID_G") numericUpDownMidGain1.Value = Convert.ToDecimal(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_MID_T") comboBoxMidType.SelectedItem = line.Substring(13, (line.Length - 13)); 
+                    if (valeurs[0] == V_L + "CROSS_MIH_T") comboBoxMidHType.SelectedItem = line.Substring(13, (line.Length - 13)); 
+                    if (valeurs[0] == V_L + "CROSS_MID_P") { if (valeurs[1] == "1") checkBoxInvMid1.Checked = true;  else checkBoxInvMid1.Checked = false; }
 
 
-                    if (valeurs2[0] == V_L + "CROSS_HIG_F") numericUpDownHiFreq1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_HIG_G") numericUpDownHiGain1.Value = Convert.ToDecimal(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "CROSS_HIG_T") comboBoxHiType.SelectedItem = line.Substring(13, (line.Length - 13));
-                    if (valeurs2[0] == V_L + "CROSS_HIG_P") { if (valeurs2[1] == "1") checkBoxInvHi1.Checked = true; else checkBoxInvHi1.Checked = false; }
+                    if (valeurs[0] == V_L + "CROSS_HIG_F") numericUpDownHiFreq1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_HIG_G") numericUpDownHiGain1.Value = Convert.ToDecimal(valeurs[1]);
+                    if (valeurs[0] == V_L + "CROSS_HIG_T") comboBoxHiType.SelectedItem = line.Substring(13, (line.Length - 13));
+                    if (valeurs[0] == V_L + "CROSS_HIG_P") { if (valeurs[1] == "1") checkBoxInvHi1.Checked = true; else checkBoxInvHi1.Checked = false; }
 
-                    if (valeurs2[0] == V_L + "DELAY_LOW") numericUpDownDelaiLow1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "DELAY_MID") numericUpDownDelaiMid1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "DELAY_HIGH") numericUpDownDelaiHigh1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "DELAY_GLOBAL") numericUpDownDelaiGlobal.Value = Convert.ToInt16(valeurs2[1]) ;
+                    if (valeurs[0] == V_L + "DELAY_LOW") numericUpDownDelaiLow1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "DELAY_MID") numericUpDownDelaiMid1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "DELAY_HIGH") numericUpDownDelaiHigh1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "DELAY_GLOBAL") numericUpDownDelaiGlobal.Value = Convert.ToInt16(valeurs[1]) ;
 
-                    if (valeurs2[0] == V_L + "NBIQUADGLOBEAU") nbbiquad[1+voie*4] = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "NBIQUADVOIELOW") nbbiquad[2 + voie * 4] = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "NBIQUADVOIEMID") nbbiquad[3 + voie * 4] = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "NBIQUADVOIEHIG") nbbiquad[4+voie*4] = Convert.ToInt16(valeurs2[1]);
+                    if (valeurs[0] == V_L + "NBIQUADGLOBEAU") nbbiquad[1+voie*4] = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "NBIQUADVOIELOW") nbbiquad[2 + voie * 4] = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "NBIQUADVOIEMID") nbbiquad[3 + voie * 4] = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "NBIQUADVOIEHIG") nbbiquad[4+voie*4] = Convert.ToInt16(valeurs[1]);
 
-                    if (valeurs2[0] == V_L + "GAINGLOBAL") 
+                    if (valeurs[0] == V_L + "GAINGLOBAL") 
                     {
-                        numericUpDownGainGlobal.Value = Convert.ToDecimal(valeurs2[1]);
+                        numericUpDownGainGlobal.Value = Convert.ToDecimal(valeurs[1]);
                         GainGlobal = (double)numericUpDownGainGlobal.Value;
                     }
 
-                    if (valeurs2[0] == V_L + "DELAY_T1") numericUpDownDelayT1.Value = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == V_L + "DELAY_T2") numericUpDownDelayT2.Value = Convert.ToInt16(valeurs2[1]);
+                    if (valeurs[0] == V_L + "DELAY_T1") numericUpDownDelayT1.Value = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == V_L + "DELAY_T2") numericUpDownDelayT2.Value = Convert.ToInt16(valeurs[1]);
 
-                    if (valeurs2[0] == "PAPP_T1_MAX") numericUpDownDelayT1.Maximum = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == "PAPP_T2_MAX") numericUpDownDelayT2.Maximum = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == "PAPP_TLOW_MAX") numericUpDownDelaiLow1.Maximum = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == "PAPP_TMID_MAX") numericUpDownDelaiMid1.Maximum = Convert.ToInt16(valeurs2[1]);
-                    if (valeurs2[0] == "PAPP_THIGH_MAX") numericUpDownDelaiHigh1.Maximum = Convert.ToInt16(valeurs2[1]);
+                    if (valeurs[0] == "PAPP_T1_MAX") numericUpDownDelayT1.Maximum = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == "PAPP_T2_MAX") numericUpDownDelayT2.Maximum = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == "PAPP_TLOW_MAX") numericUpDownDelaiLow1.Maximum = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == "PAPP_TMID_MAX") numericUpDownDelaiMid1.Maximum = Convert.ToInt16(valeurs[1]);
+                    if (valeurs[0] == "PAPP_THIGH_MAX") numericUpDownDelaiHigh1.Maximum = Convert.ToInt16(valeurs[1]);
                 #endregion
               }
 
@@ -837,7 +837,7 @@ namespace loader1
         catch
          {
               labelInfoAppli.Text="erreur lecture fichier DEQ";
-              log_error = log_error + "Lect_Studio: error DEQ @ line" + line_conut.ToString() + "\r\n";
+              log_error = log_error + "Lect_Studio: error DEQ @ line" + ligne.ToString() + "\r\n";
               tabDebug.Text = texte_info_error;   
          }
 
