@@ -199,47 +199,46 @@ namespace loader1
 
                                 // teste si coef fi ltre dsp
                                 double valeur = Convert.ToDouble(charparam[2]);
-                                int ifn;
+                                int postag;
 
                                 if (charparam[0].IndexOf("EQ1940Single") != -1)
                                 {
                                     // traite b0 b1 b2 a1 a2
 
                                     // b0
-                                    if ((ifn = charparam[0].IndexOf("0B")) != -1)
+                                    if ((postag = charparam[0].IndexOf("0B")) != -1)
                                     {
                                         b0 = valeur;
                                     }
 
                                     // b1
-                                    if ((ifn = charparam[0].IndexOf("1B")) != -1)
+                                    if ((postag = charparam[0].IndexOf("1B")) != -1)
                                     {
                                         b1 = valeur;
                                     }
 
                                     // b2
-                                    if ((ifn = charparam[0].IndexOf("2B")) != -1)
+                                    if ((postag = charparam[0].IndexOf("2B")) != -1)
                                     {
                                         b2 = valeur;
                                     }
 
                                     // a1
-                                    if ((ifn = charparam[0].IndexOf("1A")) != -1)
+                                    if ((postag = charparam[0].IndexOf("1A")) != -1)
                                     {
                                         a1 = valeur;
                                     }
 
                                     // a2
-                                    if ((ifn = charparam[0].IndexOf("2A")) != -1)
+                                    if ((postag = charparam[0].IndexOf("2A")) != -1)
                                     {
                                         a2 = valeur;
                                         flagparamdsp = 2;
                                     }
 
-                                    if (ifn != -1)
+                                    if (postag != -1)
                                     {
-                                        string str = charparam[0].Substring(12, ifn - 12);
-                                        int numfiltre = System.Convert.ToInt16(str);
+                                        int numfiltre = System.Convert.ToInt16(charparam[0].Substring(12, postag - 12));
 
                                         if (((flagparamdsp == 2) && ((numfiltre == groupe1) | (numfiltre == groupe2))))
                                         {
