@@ -260,9 +260,9 @@ namespace loader1
 
                 // generation de la courbe depuis les valeurs calculées
                 {
-                    double y = (double)(0);
+                    double y = 0;
                     int f = 0;
-                    double d = (double)(0);
+                    double d = 0;
                     // premier point à 10Hz
                     {
                         while (y < 10.0)
@@ -294,7 +294,7 @@ namespace loader1
             // trace de la courbe
             {
                 myCurvecourbe1 = myPanecourbe1.AddCurve("", listcourbe1, couleurcourbe, SymbolType.None);
-                myCurvecourbe1.Line.Width = (float)trait;
+                myCurvecourbe1.Line.Width = trait;
                 //recalcul de l'affichage
                 zgc.AxisChange();
                 zgc.Invalidate();
@@ -305,11 +305,11 @@ namespace loader1
         // calcul interactif courbe d'amplitude
         private double[] filtre_courbe(double[] yt, double a0, double a1, double a2, double b0, double b1, double b2)
         {
-            double x = (double)(0);
-            double y = (double)(0);
+            double x = 0;
+            double y = 0;
             double Mdb = 0;
             int f = 0;
-            double d = (double)(0);
+            double d = 0;
             double w;
             double ome;
             // premier point à 10Hz
@@ -681,13 +681,13 @@ namespace loader1
                         case "High Pass": calcul_High_Pass(freq[numfiltreloc], q[numfiltreloc]); break;
                         case "Band Pass": calcul_Band_Pass(freq[numfiltreloc], q[numfiltreloc]); break;
                         case "Band Stop": calcul_Band_Stop(freq[numfiltreloc], q[numfiltreloc]); break;
-                        case "ButtW LP": calcul_butterworths_lowpass2(freq[numfiltreloc], (double)(0.0F)); break;
-                        case "ButtW HP": calcul_butterworths_highpass2(freq[numfiltreloc], (double)(0.0F)); break;
+                        case "ButtW LP": calcul_butterworths_lowpass2(freq[numfiltreloc], 0.0); break;
+                        case "ButtW HP": calcul_butterworths_highpass2(freq[numfiltreloc], 0.0); break;
                         case "Bessel LP":
-                            calcul_bessel_lowpass2(freq[numfiltreloc] / 0.7861, (double)(0.0F), 0.5774);
+                            calcul_bessel_lowpass2(freq[numfiltreloc] / 0.7861, 0.0, 0.5774);
                             break;
                         case "Bessel HP":
-                            calcul_bessel_highpass2(freq[numfiltreloc] * 0.7861, (double)(0.0F), 0.5774);
+                            calcul_bessel_highpass2(freq[numfiltreloc] * 0.7861, 0.0, 0.5774);
                             break;
                         case "All Pass": calcul_All_Pass(freq[numfiltreloc], boost[numfiltreloc], q[numfiltreloc]); break;
                     }
