@@ -665,8 +665,7 @@ namespace loader1
                     boost[k + 1] = (double)boost_global[k].Value;
                     typeEq[k + 1] = type_global[k].SelectedItem.ToString();
                 }
-                int t = (voie * 4) + 1;
-                string str = t.ToString();
+                string numeq = ((voie * 4) + 1).ToString();
 
                 // calcul des coefficients de chaque biquad
                 for (int numfiltreloc = 1; numfiltreloc < nbbiquad[1 + (voie * 4)] + 1; numfiltreloc++)
@@ -722,23 +721,23 @@ namespace loader1
                             b2 = b2 * gain;
                         }
 
-                        string idparam = "EQ1940Single" + str + "0B" + numfiltre.ToString();
+                        string idparam = "EQ1940Single" + numeq + "0B" + numfiltre.ToString();
                         ChAppli(idparam, b0.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), b0, 4);
 
-                        idparam = "EQ1940Single" + str + "1B" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "1B" + numfiltre.ToString();
                         ChAppli(idparam, b1.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), b1, 3);
 
-                        idparam = "EQ1940Single" + str + "2B" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "2B" + numfiltre.ToString();
                         ChAppli(idparam, b2.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), b2, 2);
 
-                        idparam = "EQ1940Single" + str + "1A" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "1A" + numfiltre.ToString();
                         ChAppli(idparam, a1.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), 0.0 - a1, 1);
 
-                        idparam = "EQ1940Single" + str + "2A" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "2A" + numfiltre.ToString();
                         ChAppli(idparam, a2.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), 0.0 - a2, 0);
                     }
