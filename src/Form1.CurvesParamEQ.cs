@@ -753,22 +753,19 @@ namespace loader1
 
         private void Freq_PEQ1_Change(object sender, EventArgs e)        // modif fr EQ
         {
-            string st2 = (string)((NumericUpDown)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((NumericUpDown)sender).Tag);
             GenEQ(ind);
         }
 
         private void Q_PEQ1_Change(object sender, EventArgs e)            // modif Q EQ
         {
-            string st2 = (string)((NumericUpDown)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((NumericUpDown)sender).Tag);
             GenEQ(ind);
         }
 
         private void Boost_PEQ1_Change(object sender, EventArgs e)        // modif boost EQ
         {
-            string st2 = (string)((NumericUpDown)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((NumericUpDown)sender).Tag);
             GenEQ(ind);
         }
 
@@ -776,11 +773,10 @@ namespace loader1
         {
             if (modifappli == 1)
             {
-                string st2 = (string)((ComboBox)sender).Tag;
-                int rwin = System.Convert.ToInt16(st2);
-                if (rwin > 0)
+                int ind = System.Convert.ToInt16((string)((ComboBox)sender).Tag);
+                if (ind > 0)
                 {
-                    GenEQ(rwin);
+                    GenEQ(ind);
                     lecture_studio();
                 }
             }
@@ -788,8 +784,7 @@ namespace loader1
 
         private void checkBoxBypass1_CheckedChanged(object sender, EventArgs e)
         {
-            string st2 = (string)((CheckBox)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((CheckBox)sender).Tag);
             GenEQ(ind); // bypass
 
             if (modifappli != 0) lecture_studio(); // bypass test
