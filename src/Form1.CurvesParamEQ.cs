@@ -642,11 +642,11 @@ namespace loader1
 
         private void textBoxPresetName_TextChanged_1(object sender, EventArgs e)
         {
-            string ns = textBoxPresetName.Text;
+            string nom = textBoxPresetName.Text;
 
-            ns = ns.Replace(" ", "_");
+            nom = nom.Replace(" ", "_");
 
-            ChAppli("D01_PRESET_NAME", ns);
+            ChAppli("D01_PRESET_NAME", nom);
 
 
         }  // changement nom
