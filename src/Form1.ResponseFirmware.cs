@@ -146,7 +146,7 @@ namespace loader1
         //calcule la courbe en lisant le fichier tempoapp
         {
             //extraction of filter coefficient
-            fresponse[] val = new fresponse[60001];
+            fresponse[] courbe = new fresponse[60001];
             // Any exception, such as a missing file, a line with fewer than three words or a
             // number that won't parse, leaves the loop silently. The curve summed so far is still
             // returned.
@@ -155,13 +155,12 @@ namespace loader1
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
                 int ok = 0;
                 int tline = 0;
-                int dsp_nb;
+                int postag;
                 int groupe;
                 biquad s;
                 s = new biquad();
                 string[] words;
-                double wt;
-                string dspt;
+                double valeur;
 
                 foreach (string line in lines)
                 {
@@ -176,47 +175,46 @@ namespace loader1
                         if (line.Length < 4)
                             break;
                         words = line.Split(' ');
-                        wt = Convert.ToDouble(words[2]);
+                        valeur = Convert.ToDouble(words[2]);
                         if (words[0].IndexOf("EQ1940Single") != -1)
                         {
-                            // Each tag test overwrites dsp_nb, so once all five tests have run it
+                            // Each tag test overwrites postag, so once all five tests have run it
                             // holds only the position of "2A". Coefficients are kept in s across
                             // lines, and a stage is taken as complete when its 2A line is read.
-                            if ((dsp_nb = words[0].IndexOf("0B")) != -1)
+                            if ((postag = words[0].IndexOf("0B")) != -1)
                             {
-                                s.b0 = wt;
+                                s.b0 = valeur;
                             }
-                            if ((dsp_nb = words[0].IndexOf("1B")) != -1)
+                            if ((postag = words[0].IndexOf("1B")) != -1)
                             {
-                                s.b1 = wt;
+                                s.b1 = valeur;
                             }
-                            if ((dsp_nb = words[0].IndexOf("2B")) != -1)
+                            if ((postag = words[0].IndexOf("2B")) != -1)
                             {
-                                s.b2 = wt;
+                                s.b2 = valeur;
                             }
-                            if ((dsp_nb = words[0].IndexOf("1A")) != -1)
+                            if ((postag = words[0].IndexOf("1A")) != -1)
                             {
-                                s.a1 = wt;
+                                s.a1 = valeur;
                             }
-                            if ((dsp_nb = words[0].IndexOf("2A")) != -1)
+                            if ((postag = words[0].IndexOf("2A")) != -1)
                             {
-                                s.a2 = wt;
+                                s.a2 = valeur;
                                 ok = 2;
                             }
                             // This block runs only for a 2A line, so the previously read b0, b1,
                             // b2 and a1 of the same stage are already in s.
-                            if (dsp_nb != -1)
+                            if (postag != -1)
                             {
                                 // The group number is the text between the 12-character
                                 // "EQ1940Single" prefix and the tag. For example,
                                 // "EQ1940Single122A" gives "12", and "EQ1940Single52A" gives "5".
-                                dspt = words[0].Substring(12, dsp_nb - 12);
-                                groupe = Convert.ToInt16(dspt);
+                                groupe = Convert.ToInt16(words[0].Substring(12, postag - 12));
                                 if (ok == 2)
                                 {
                                     if (groupe == groupe1 || groupe == groupe2 || groupe == groupe3 || groupe == groupe4)
                                     {
-                                        val = filtre_courbe(val, s);
+                                        courbe = filtre_courbe(courbe, s);
                                     }
                                 }
                             }
@@ -228,7 +226,7 @@ namespace loader1
             catch
             {
             }
-            return (val);
+            return (courbe);
         }
 
 
