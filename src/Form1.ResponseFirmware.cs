@@ -263,14 +263,14 @@ namespace loader1
         {
             Stream firmwarestream;
             byte[] wbuf = new byte[1000];
-            byte[] wbuf2 = new byte[1000];
-            byte[] wbufbis = new byte[1000];
-            int add0 = 0, adresse = 0, bc;
-            string ss;
-            string ss2;
+            byte[] bufligne = new byte[1000];
+            byte[] bufcsum = new byte[1000];
+            int nbcars = 0, adresse = 0, bc;
+            string reponse;
+            string nombre;
 
-            int binlen = 0;
-            int binlend = 0;
+            int longligne = 0;
+            int posligne = 0;
             //write firmware
 
             try
@@ -319,8 +319,8 @@ namespace loader1
                 // Sends a single '?' (ASCII 63). The bootloader must answer "Synchronized".
                 wbuf[0] = 63;
                 SerialWrite(wbuf, 0, 1);
-                ss = SerialReadLigne();
-                if (ss.Contains("Synchronized\r"))
+                reponse = SerialReadLigne();
+                if (reponse.Contains("Synchronized\r"))
                 {
                     lableFlash.Text = "Synchronized";
                 }
@@ -333,9 +333,9 @@ namespace loader1
                 // The word is echoed back, and the bootloader must confirm it with OK.
                 wbuf = System.Text.Encoding.Default.GetBytes("Synchronized\r\n");
                 SerialWrite(wbuf, 0, wbuf.Length);
-                ss = "r";
-                ss = SerialReadLigne();
-                if (ss.Contains("OK\r"))
+                reponse = "r";
+                reponse = SerialReadLigne();
+                if (reponse.Contains("OK\r"))
                 {
                     lableFlash.Text = "Synchronized ok";
                 }
@@ -348,8 +348,8 @@ namespace loader1
                 // Sends the value the code labels as the crystal setting.
                 wbuf = System.Text.Encoding.Default.GetBytes("12000\r\n");
                 SerialWrite(wbuf, 0, wbuf.Length);
-                ss = SerialReadLigne();
-                if (ss.Contains("OK\r"))
+                reponse = SerialReadLigne();
+                if (reponse.Contains("OK\r"))
                 {
                     lableFlash.Text = "crystal ok";
                 }
@@ -362,8 +362,8 @@ namespace loader1
                 // Success for these numeric commands is detected by a reply containing "0\r".
                 wbuf = System.Text.Encoding.Default.GetBytes("A 0\r\n");
                 SerialWrite(wbuf, 0, wbuf.Length);
-                ss = SerialReadLigne();
-                if (ss.Contains("0\r"))
+                reponse = SerialReadLigne();
+                if (reponse.Contains("0\r"))
                 {
                     lableFlash.Text = "echo off ok";
                 }
@@ -375,8 +375,8 @@ namespace loader1
 
                 wbuf = System.Text.Encoding.Default.GetBytes("U 23130\r\n");
                 SerialWrite(wbuf, 0, wbuf.Length);
-                ss = SerialReadLigne();
-                if (ss.Contains("0\r"))
+                reponse = SerialReadLigne();
+                if (reponse.Contains("0\r"))
                 {
                     lableFlash.Text = "Unlock ok";
                 }
@@ -397,44 +397,42 @@ namespace loader1
             wbuf = System.Text.Encoding.Default.GetBytes("P 0 7\r\n");
             // Sectors 0 to 7 must be prepared before they can be erased.
             SerialWrite(wbuf, 0, wbuf.Length);
-            ss = SerialReadLigne();
-            if (ss.Contains("0\r"))
+            reponse = SerialReadLigne();
+            if (reponse.Contains("0\r"))
             {
                 lableFlash.Text = "Erase ok";
             }
             else
             {
-                MessageBox.Show("pas de communication avec le µC  " + ss);
+                MessageBox.Show("pas de communication avec le µC  " + reponse);
                 return;
             }
             wbuf = System.Text.Encoding.Default.GetBytes("E 0 7\r\n");
             SerialWrite(wbuf, 0, wbuf.Length);
-            ss = SerialReadLigne();
-            if (ss.Contains("0\r"))
+            reponse = SerialReadLigne();
+            if (reponse.Contains("0\r"))
             {
                 lableFlash.Text = "Erase ok";
             }
             else
             {
-                MessageBox.Show("pas de communication avec le µC  " + ss);
+                MessageBox.Show("pas de communication avec le µC  " + reponse);
                 return;
             }
             //write flash
-            byte[] w_buf = new byte[1024];
-            int buflen = 0;
+            byte[] bloc = new byte[1024];
+            int nboctets = 0;
             UInt32 Csum = 0;
             int idx = 0, idxd = 0;
             int i;
             int j;
-            string ssd;
 
-            string link = Settings1.Default.pathFirmware;
             // The file's path comes from saved settings.
-            firmwarestream = System.IO.File.OpenRead(link);
+            firmwarestream = System.IO.File.OpenRead(Settings1.Default.pathFirmware);
             System.IO.BinaryReader MonFichierBin = null;
             MonFichierBin = new System.IO.BinaryReader(firmwarestream);
             lableFlash.Text = "fichier ouvert";
-            add0 = 0;
+            nbcars = 0;
             // i selects a 4096-byte sector and j one of its eight 512-byte blocks, so 8 × 8 × 512
             // bytes, 32768 in all, are always written whatever the file size.
             for (i = 0; i < 8; i++)
@@ -448,23 +446,23 @@ namespace loader1
                         // zeros, and have a checksum of 0.
                         if (firmwarestream.Position == firmwarestream.Length)
                             break;
-                        w_buf[bc] = MonFichierBin.ReadByte();
-                        Csum += w_buf[bc];
+                        bloc[bc] = MonFichierBin.ReadByte();
+                        Csum += bloc[bc];
                     }
 
                     // Zero padding reaches past 512 because the last encoded line reads up to
                     // index 512 (see below).
                     while (bc < 550)
                     {
-                        w_buf[bc] = 0;
+                        bloc[bc] = 0;
                         bc++;
                     }
                     // Each block is first loaded into the RAM buffer at the address given in
                     // decimal. The C command below copies it from that same address.
                     wbuf = System.Text.Encoding.Default.GetBytes("W 268436224 512\r");
                     SerialWrite(wbuf, 0, wbuf.Length);
-                    ss = SerialReadLigne();
-                    if (ss.Contains("0\r"))
+                    reponse = SerialReadLigne();
+                    if (reponse.Contains("0\r"))
                     {
                         lableFlash.Text = "writeRam ok";
                     }
@@ -474,78 +472,77 @@ namespace loader1
                         firmwarestream.Close();
                         return;
                     }
-                    add0 = 0;
+                    nbcars = 0;
                     idx = 0;
                     idxd = 0;
 
                     // A block is sent as 12 lines: eleven of 45 bytes and one of 17 (11 × 45 + 17
-                    // = 512). The 17-byte line encodes six triples, so it reads w_buf[510..512],
+                    // = 512). The 17-byte line encodes six triples, so it reads bloc[510..512],
                     // and index 512 is padding.
                     for (bc = 0; bc < 512; bc += 45)
                     {
                         idx = 0;
-                        buflen = 512 - bc;
-                        if (buflen > 45)
-                            buflen = 45;
+                        nboctets = 512 - bc;
+                        if (nboctets > 45)
+                            nboctets = 45;
                         // The first character of each line is the data length plus 32. That is 77
                         // for 45 bytes and 49 for 17 bytes.
-                        wbuf2[idx] = (byte)(buflen + 32);
+                        bufligne[idx] = (byte)(nboctets + 32);
                         idx += 1;
-                        for (binlend = 0; binlend < buflen; binlend += 3)
+                        for (posligne = 0; posligne < nboctets; posligne += 3)
                         {
-                            bin[0] = w_buf[bc + binlend];
-                            bin[1] = w_buf[bc + binlend + 1];
-                            bin[2] = w_buf[bc + binlend + 2];
+                            bin[0] = bloc[bc + posligne];
+                            bin[1] = bloc[bc + posligne + 1];
+                            bin[2] = bloc[bc + posligne + 2];
                             idxd += 3;
                             raw_uu_encode(3);
-                            wbuf2[idx] = bout[0];
+                            bufligne[idx] = bout[0];
                             idx += 1;
-                            wbuf2[idx] = bout[1];
+                            bufligne[idx] = bout[1];
                             idx += 1;
-                            wbuf2[idx] = bout[2];
+                            bufligne[idx] = bout[2];
                             idx += 1;
-                            wbuf2[idx] = bout[3];
+                            bufligne[idx] = bout[3];
                             idx += 1;
                         }
-                        wbuf2[idx] = 13;
+                        bufligne[idx] = 13;
                         idx += 1;
-                        wbuf2[idx] = 0;
+                        bufligne[idx] = 0;
                         // Line length is 1 plus 4 characters per started triple: 61 for 45 bytes
                         // and 25 for 17 bytes. The extra byte sent is the carriage return at that
                         // index, and the trailing 0 is not sent.
-                        binlen = 1 + ((buflen + 2) / 3) * 4;
-                        SerialWrite(wbuf2, 0, binlen + 1);
-                        add0 += binlen;
+                        longligne = 1 + ((nboctets + 2) / 3) * 4;
+                        SerialWrite(bufligne, 0, longligne + 1);
+                        nbcars += longligne;
                     }
 
                     // After the 12 lines, the plain sum of the block's bytes is sent in decimal,
                     // and the bootloader must answer OK before the copy.
-                    ssd = Csum.ToString() + "\r\n";
-                    wbufbis = System.Text.Encoding.Default.GetBytes(ssd);
-                    SerialWrite(wbufbis, 0, wbufbis.Length);
-                    ss = SerialReadLigne();
-                    if (ss.Contains("OK\r"))
+                    bufcsum = System.Text.Encoding.Default.GetBytes(Csum.ToString() + "\r\n");
+                    SerialWrite(bufcsum, 0, bufcsum.Length);
+                    reponse = SerialReadLigne();
+                    if (reponse.Contains("OK\r"))
                     {
                         lableFlash.Text = "writeRamD " + bc.ToString();
                     }
                     else
                     {
-                        MessageBox.Show(ss);
+                        MessageBox.Show(reponse);
                         firmwarestream.Close();
                         return;
                     }
-                    ss2 = i.ToString();
+                    nombre = i.ToString();
                     // Sector i must be prepared again before each copy into it.
-                    wbuf = System.Text.Encoding.Default.GetBytes("P " + ss2 + " " + ss2 + "\r\n");
+                    wbuf = System.Text.Encoding.Default.GetBytes("P " + nombre + " " + nombre + "\r\n");
                     SerialWrite(wbuf, 0, wbuf.Length);
-                    ss = SerialReadLigne();
-                    if (ss.Contains("0\r"))
+                    reponse = SerialReadLigne();
+                    if (reponse.Contains("0\r"))
                     {
                         lableFlash.Text = "ok";
                     }
                     else
                     {
-                        MessageBox.Show("pas de communication avec le µC  " + ss);
+                        MessageBox.Show("pas de communication avec le µC  " + reponse);
                         firmwarestream.Close();
                         return;
                     }
@@ -553,17 +550,17 @@ namespace loader1
                     // Flash address of the block: for example, i = 2 and j = 3 give 2 × 4096 + 3 ×
                     // 512 = 9728.
                     adresse = i * 4096 + j * 512;
-                    ss2 = adresse.ToString();
-                    wbuf = System.Text.Encoding.Default.GetBytes("C " + ss2 + " 268436224 512\r\n");
+                    nombre = adresse.ToString();
+                    wbuf = System.Text.Encoding.Default.GetBytes("C " + nombre + " 268436224 512\r\n");
                     SerialWrite(wbuf, 0, wbuf.Length);
-                    ss = SerialReadLigne();
-                    if (ss.Contains("0\r"))
+                    reponse = SerialReadLigne();
+                    if (reponse.Contains("0\r"))
                     {
-                        lableFlash.Text = "write ok " + ss2;
+                        lableFlash.Text = "write ok " + nombre;
                     }
                     else
                     {
-                        MessageBox.Show("pas de communication avec le µC  " + ss);
+                        MessageBox.Show("pas de communication avec le µC  " + reponse);
                         firmwarestream.Close();
                         return;
                     }
