@@ -1113,7 +1113,6 @@ namespace loader1
         {
 
             double gain = 0;
-            double PI2 = Math.PI;
             if (q == 0)
                 q = 0.01;
             if (boost == 0)
@@ -1127,7 +1126,7 @@ namespace loader1
 
             }
             double A = Math.Pow(10, boost / 40);
-            double w0 = 2 * PI2 * freq / fs;
+            double w0 = 2 * Math.PI * freq / fs;
             double cos_w0 = Math.Cos(w0);
             double alpha = Math.Sin(w0) / (2 * q);
             a0 = (1 + (alpha / A));
@@ -1266,12 +1265,11 @@ namespace loader1
 
         private void calcul_All_Pass(double freq, double boost, double q)
         {
-            double PI2 = Math.PI;
 
             if (q == 0)
                 q = 0.01;
             double gain = Math.Pow(10, boost / 20);
-            double w0 = 2 * PI2 * freq / fs;
+            double w0 = 2 * Math.PI * freq / fs;
             double cos_w0 = Math.Cos(w0);
             double SinW0 = Math.Sin(w0);
             double alpha = SinW0 / (2 * q);
