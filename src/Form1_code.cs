@@ -885,7 +885,7 @@ namespace loader1
 
             FormLinkTransf dlg = new FormLinkTransf(resl);
 
-            dlg.Owner = (Form)this;
+            dlg.Owner = this;
             dlg.ShowDialog();
             dlg.Dispose();
             if (retstring != null)
