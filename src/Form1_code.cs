@@ -25,13 +25,11 @@ namespace loader1
          {
               case 5:
  
-                    double retj=fs/1000;
-                    double resj=((double)numericUpDownDelayT1.Value / retj);
-                     labelDelayT1.Text = "Delai T1= " + resj.ToString("0.0000") + " ms";
+                    double delai_t1=((double)numericUpDownDelayT1.Value / (fs/1000));
+                     labelDelayT1.Text = "Delai T1= " + delai_t1.ToString("0.0000") + " ms";
     
-                    double retk=fs/1000;
-                    double resk=((double)numericUpDownDelayT2.Value / retk);
-                     labelDelayT2.Text = "delai T2= " + resk.ToString("0.0000") + " ms";
+                    double delai_t2=((double)numericUpDownDelayT2.Value / (fs/1000));
+                     labelDelayT2.Text = "delai T2= " + delai_t2.ToString("0.0000") + " ms";
 
                     break;
 
@@ -56,115 +54,115 @@ namespace loader1
                     typeEq[i+1] = type_voie[i].SelectedItem.ToString();
                 }
 
-                int chisto;
-                int chisto1 = 0;
-                int chisto2 = 0;
-                int chisto3 = 0;
+                int biquad;
+                int bloc = 0;
+                int rang = 0;
+                int groupe = 0;
 
-                int chisto0;
+                int num_eq;
 
 
-              for (chisto0 = 1; chisto0 < 13; chisto0++)
+              for (num_eq = 1; num_eq < 13; num_eq++)
               {
 
-                  if (chisto0 == 1)
+                  if (num_eq == 1)
                   {
-                      chisto1 = 2;
-                      chisto2 = 1;
-                      chisto3 = 1;
+                      bloc = 2;
+                      rang = 1;
+                      groupe = 1;
                   }
 
-                  if (chisto0 == 5)
+                  if (num_eq == 5)
                   {
-                      chisto1 = 3;
-                      chisto2 = 1;
-                      chisto3 = 2;
+                      bloc = 3;
+                      rang = 1;
+                      groupe = 2;
                   }
 
-                  if (chisto0 == 9)
+                  if (num_eq == 9)
                   {
-                      chisto1 = 4;
-                      chisto2 = 1;
-                      chisto3 = 3;
+                      bloc = 4;
+                      rang = 1;
+                      groupe = 3;
                   }
 
 
-                  ench = chisto1 + (voie * 4);
+                  ench = bloc + (voie * 4);
                   channel = ench.ToString();
 
                 
-                  if (chisto3 == groupeb)
+                  if (groupe == groupeb)
                   {
-                      switch (typeEq[chisto0])
+                      switch (typeEq[num_eq])
                       {
 
                           case "PEQ":
-                              calcul_PEQ(freq[chisto0], boost[chisto0], q[chisto0]);
+                              calcul_PEQ(freq[num_eq], boost[num_eq], q[num_eq]);
 
                               break;
                           case "Low-Shelf":
-                              calcul_Low_Shelf(freq[chisto0], boost[chisto0], q[chisto0]);
+                              calcul_Low_Shelf(freq[num_eq], boost[num_eq], q[num_eq]);
 
                               break;
                           case "High-Shelf":
-                              calcul_High_Shelf(freq[chisto0], boost[chisto0], q[chisto0]);
+                              calcul_High_Shelf(freq[num_eq], boost[num_eq], q[num_eq]);
 
                               break;
                           case "Low Pass":
-                              calcul_Low_Pass(freq[chisto0], q[chisto0]);
+                              calcul_Low_Pass(freq[num_eq], q[num_eq]);
 
                               break;
                           case "High Pass":
-                              calcul_High_Pass(freq[chisto0], q[chisto0]);
+                              calcul_High_Pass(freq[num_eq], q[num_eq]);
 
                               break;
                           case "Band Pass":
-                              calcul_Band_Pass(freq[chisto0], q[chisto0]);
+                              calcul_Band_Pass(freq[num_eq], q[num_eq]);
 
                               break;
                           case "Band Stop":
-                              calcul_Band_Stop(freq[chisto0], q[chisto0]);
+                              calcul_Band_Stop(freq[num_eq], q[num_eq]);
 
                               break;
                           case "ButtW LP":
-                              calcul_butterworths_lowpass2(freq[chisto0], 0);
+                              calcul_butterworths_lowpass2(freq[num_eq], 0);
 
                               break;
                           case "ButtW HP":
-                              calcul_butterworths_highpass2(freq[chisto0], 0);
+                              calcul_butterworths_highpass2(freq[num_eq], 0);
 
                               break;
                           case "Bessel LP":
-                              calcul_bessel_lowpass2((freq[chisto0] / 0.7861), 0, 0.5774);
+                              calcul_bessel_lowpass2((freq[num_eq] / 0.7861), 0, 0.5774);
 
                               break;
                           case "Bessel HP":
-                              calcul_bessel_highpass2((freq[chisto0] * 0.7861), 0, 0.5774);
+                              calcul_bessel_highpass2((freq[num_eq] * 0.7861), 0, 0.5774);
 
                               break;
 
                           case "All Pass":
-                              calcul_All_Pass(freq[chisto0], boost[chisto0], q[chisto0]);
+                              calcul_All_Pass(freq[num_eq], boost[num_eq], q[num_eq]);
 
                               break;
 
                           case "Link-Transf":
-                               link_transform(LT_voies[chisto0]);
+                               link_transform(LT_voies[num_eq]);
 
                                break;
                        }
 
-                      if (chisto1 == 3 || chisto1 == 7)
+                      if (bloc == 3 || bloc == 7)
                       {
-                          chisto = chisto2 + 4;
+                          biquad = rang + 4;
 
                       }
                       else
                       {
-                          chisto = chisto2 + 2;
+                          biquad = rang + 2;
 
                       }
-                      if (bypass_voie[chisto0 - 1].Checked == true)
+                      if (bypass_voie[num_eq - 1].Checked == true)
                       {
                           //direct
                            b0 = 1;
@@ -181,52 +179,52 @@ namespace loader1
                           GainMid1 = (double)numericUpDownMidGain1.Value;
                           GainHigh1 = (double)numericUpDownHiGain1.Value;
 
-                          chisto = chisto2;
+                          biquad = rang;
 
-                          if (chisto0 == 1)
+                          if (num_eq == 1)
                           {
-                              double retchi = Math.Pow(10, GainLow1 / 20);
+                              double gain_lin = Math.Pow(10, GainLow1 / 20);
 
-                              b0 = b0 * retchi;
-                              b1 = b1 * retchi;
-                              b2 = b2 * retchi;
+                              b0 = b0 * gain_lin;
+                              b1 = b1 * gain_lin;
+                              b2 = b2 * gain_lin;
 
                           }
 
-                          if (chisto0 == 5)
+                          if (num_eq == 5)
                           {
-                              double retchi = Math.Pow(10, GainMid1 / 20);
+                              double gain_lin = Math.Pow(10, GainMid1 / 20);
 
-                              b0 = b0 * retchi;
-                              b1 = b1 * retchi;
-                              b2 = b2 * retchi;
+                              b0 = b0 * gain_lin;
+                              b1 = b1 * gain_lin;
+                              b2 = b2 * gain_lin;
 
                           }
 
-                          if (chisto0 == 9)
+                          if (num_eq == 9)
                           {
-                              double retchi = Math.Pow(10, GainHigh1 / 20);
+                              double gain_lin = Math.Pow(10, GainHigh1 / 20);
 
-                              b0 = b0 * retchi;
-                              b1 = b1 * retchi;
-                              b2 = b2 * retchi;
+                              b0 = b0 * gain_lin;
+                              b1 = b1 * gain_lin;
+                              b2 = b2 * gain_lin;
 
                           }
                           GainLow1 = GainMid1 = GainHigh1 = 0;
 
-                          if (chisto0 == 1 && checkBoxInvLow1.Checked)
+                          if (num_eq == 1 && checkBoxInvLow1.Checked)
                           {
                               b0 = 0 - b0;
                               b1 = 0 - b1;
                               b2 = 0 - b2;
                           }
-                          if (chisto0 == 5 && checkBoxInvMid1.Checked)
+                          if (num_eq == 5 && checkBoxInvMid1.Checked)
                           {
                               b0 = 0 - b0;
                               b1 = 0 - b1;
                               b2 = 0 - b2;
                           }                        
-                          if (chisto0 == 9 && checkBoxInvHi1.Checked)
+                          if (num_eq == 9 && checkBoxInvHi1.Checked)
                           {
                               b0 = 0 - b0;
                               b1 = 0 - b1;
@@ -237,22 +235,22 @@ namespace loader1
                       }
 
                       
-                      gr_text = "EQ1940Single" + channel + "0B" + chisto.ToString();
+                      gr_text = "EQ1940Single" + channel + "0B" + biquad.ToString();
                       ChAppli(gr_text, b0.ToString());
 
-                      gr_text = "EQ1940Single" + channel + "1B" + chisto.ToString();
+                      gr_text = "EQ1940Single" + channel + "1B" + biquad.ToString();
                       ChAppli(gr_text, b1.ToString());
 
-                      gr_text = "EQ1940Single" + channel + "2B" + chisto.ToString();
+                      gr_text = "EQ1940Single" + channel + "2B" + biquad.ToString();
                       ChAppli(gr_text, b2.ToString());
 
-                      gr_text = "EQ1940Single" + channel + "1A" + chisto.ToString();
+                      gr_text = "EQ1940Single" + channel + "1A" + biquad.ToString();
                       ChAppli(gr_text, a1.ToString());
 
-                      gr_text = "EQ1940Single" + channel + "2A" + chisto.ToString();
+                      gr_text = "EQ1940Single" + channel + "2A" + biquad.ToString();
                       ChAppli(gr_text, a2.ToString());
                   }
-                  chisto2 = chisto2 + 1;
+                  rang = rang + 1;
               }
 
                 // ----- CrossOver filter ----
