@@ -630,36 +630,36 @@ namespace loader1
         {
             string tt = (string)((NumericUpDown)sender).Tag;
 
-            int tf = (Convert.ToInt16((tt)));
+            int num_delai = (Convert.ToInt16((tt)));
 
             decimal val = new decimal(0);
             // MultCtrlDelGrowAlgxx
-            int ench = tf + (voie * 3);
+            int ench = num_delai + (voie * 3);
             string channel = ench.ToString();
 
-            double retk = fs / 1000;
+            double ech_par_ms = fs / 1000;
 
-            if (tf == 3)
+            if (num_delai == 3)
             {
-                double resk = ((double)numericUpDownDelaiLow1.Value / retk);
-                labeldelaisLow.Text = resk.ToString("0.000") + " ms";
+                double delai_ms = ((double)numericUpDownDelaiLow1.Value / ech_par_ms);
+                labeldelaisLow.Text = delai_ms.ToString("0.000") + " ms";
                 val = numericUpDownDelaiLow1.Value;
                 val++;
             }
 
-            if (tf == 2)
+            if (num_delai == 2)
             {
-                double resk = ((double)numericUpDownDelaiMid1.Value / retk);
-                labeldelaisMid.Text = resk.ToString("0.000") + " ms";
+                double delai_ms = ((double)numericUpDownDelaiMid1.Value / ech_par_ms);
+                labeldelaisMid.Text = delai_ms.ToString("0.000") + " ms";
                 val = numericUpDownDelaiMid1.Value;
                 val++;
 
             }
 
-            if (tf == 1)
+            if (num_delai == 1)
             {
-                double resk = ((double)numericUpDownDelaiHigh1.Value / retk);
-                labeldelaisHigh.Text = resk.ToString("0.000") + " ms";
+                double delai_ms = ((double)numericUpDownDelaiHigh1.Value / ech_par_ms);
+                labeldelaisHigh.Text = delai_ms.ToString("0.000") + " ms";
                 val = numericUpDownDelaiHigh1.Value;
                 val++;
 
@@ -677,11 +677,11 @@ namespace loader1
 
         private void numericUpDownDelaiGlobal_ValueChanged(object sender, EventArgs e)
         {
-            double retk = fs / 1000;
+            double ech_par_ms = fs / 1000;
             decimal val = new decimal(0);
 
-            double resk = ((double)numericUpDownDelaiGlobal.Value / retk);
-            labelDelaiGlobal.Text = resk.ToString("0.000") + " ms"; 
+            double delai_ms = ((double)numericUpDownDelaiGlobal.Value / ech_par_ms);
+            labelDelaiGlobal.Text = delai_ms.ToString("0.000") + " ms"; 
             
             val = numericUpDownDelaiGlobal.Value;
             val++;
