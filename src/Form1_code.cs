@@ -869,39 +869,39 @@ namespace loader1
 
         private void ButtonBiquad1_Click(object sender, EventArgs e)
         {
-            int gri=1;
+            int groupe=1;
             string tt = (string)((Button)sender).Tag;
-            int tf = (Convert.ToInt16((tt)));
+            int num_eq = (Convert.ToInt16((tt)));
 
-            string resl = "20 1 20 1";
+            string valeurs_lt = "20 1 20 1";
 
-            if (LT_voies[tf].Length >= 8)
+            if (LT_voies[num_eq].Length >= 8)
             {
-                resl = LT_voies[tf];
+                valeurs_lt = LT_voies[num_eq];
 
             }
 
-            FormLinkTransf dlg = new FormLinkTransf(resl);
+            FormLinkTransf dlg = new FormLinkTransf(valeurs_lt);
 
             dlg.Owner = this;
             dlg.ShowDialog();
             dlg.Dispose();
             if (retstring != null)
             {
-                LT_voies[tf] = retstring;
+                LT_voies[num_eq] = retstring;
 
                 //pour mise à jour Xo,ver
-                if (tf > 4)
+                if (num_eq > 4)
                 {
-                    gri = 2;
+                    groupe = 2;
                 }
-                if (tf > 8)
+                if (num_eq > 8)
                 {
-                    gri = 3;
+                    groupe = 3;
 
                 }
 
-                CrossEq(gri);  
+                CrossEq(groupe);  
             }
 
         }
