@@ -30,11 +30,11 @@ namespace loader1
                 dlg.FilterIndex = 2;
                 dlg.Title = "sélection fichier filtres à importer";
                 if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                    string text = "";
+                    string nomFichier = "";
                     if ((myStream = dlg.OpenFile()) != null) {
-                        text = dlg.FileName;
+                        nomFichier = dlg.FileName;
                         myStream.Close();
-                        System.IO.File.Copy(text, pathtempodeq, true);
+                        System.IO.File.Copy(nomFichier, pathtempodeq, true);
                     }
                     int modifappliTEMP = modifappli;
                     modifappli = 1;
@@ -71,16 +71,16 @@ namespace loader1
                     string[] lines = System.IO.File.ReadAllLines(DefaultPath);
                     foreach (string chaine in lines) {
                         if (chaine.Contains("D01_IR_")) {
-                            string[] test1 = chaine.Split(' ');
+                            string[] champsImport = chaine.Split(' ');
                             try {
                                 string[] source = System.IO.File.ReadAllLines(pathtempoapp);
                                 System.IO.StringWriter sw = new System.IO.StringWriter();
                                 for (int ii = 0; ii < source.Length; ii++) {
-                                    string[] test = source[ii].Split(' ');
-                                    if (test[0] == test1[0]) {
-                                        test[1] = test1[1];
-                                        test[2] = test1[2];
-                                        sw.WriteLine(test[0] + " " + test[1] + " " + test[2]);
+                                    string[] champs = source[ii].Split(' ');
+                                    if (champs[0] == champsImport[0]) {
+                                        champs[1] = champsImport[1];
+                                        champs[2] = champsImport[2];
+                                        sw.WriteLine(champs[0] + " " + champs[1] + " " + champs[2]);
                                     }
                                     else {
                                         sw.WriteLine(source[ii]);
@@ -119,16 +119,16 @@ namespace loader1
                     string[] lines = System.IO.File.ReadAllLines(DefaultPath);
                     foreach (string chaine in lines) {
                         if (!chaine.Contains("D01_PRESET_NAME") && !chaine.Contains("D01_LEVEL_DETECT") && !chaine.Contains("D01_EXTENSION") && !chaine.Contains("D01_ADR_VOL") && chaine.Contains("D01_")) {
-                            string[] test1 = chaine.Split(' ');
+                            string[] champsImport = chaine.Split(' ');
                             try {
                                 string[] source = System.IO.File.ReadAllLines(pathtempoapp);
                                 System.IO.StringWriter sw = new System.IO.StringWriter();
                                 for (int ii = 0; ii < source.Length; ii++) {
-                                    string[] test = source[ii].Split(' ');
-                                    if (test[0] == test1[0]) {
-                                        test[1] = test1[1];
-                                        test[2] = test1[2];
-                                        sw.WriteLine(test[0] + " " + test[1] + " " + test[2]);
+                                    string[] champs = source[ii].Split(' ');
+                                    if (champs[0] == champsImport[0]) {
+                                        champs[1] = champsImport[1];
+                                        champs[2] = champsImport[2];
+                                        sw.WriteLine(champs[0] + " " + champs[1] + " " + champs[2]);
                                     }
                                     else {
                                         sw.WriteLine(source[ii]);
@@ -164,7 +164,7 @@ namespace loader1
             register[1] = 0x19;
             // REG_COREREGISTER
             this.out_dsp(3, 0x81C, 2, register);
-            this.LoadAllPramUC();
+            this.LoadAllParamUC();
             if (!comboBoxPresetLink.Enabled | comboBoxPresetLink.SelectedIndex == 0) {
                 this.LoadProgramDSP(3);
                 if (!checkBoxCoefjEQ.Checked && !checkBox2.Checked) {
@@ -259,7 +259,6 @@ namespace loader1
         private void timer1_Tick(object sender, System.EventArgs e) {
             int[] p = new int[250];
             byte[] buff = new byte[20];
-            int wp = 0;
             if (usb_branche == 0) {
                 dspiyconnect = 0;
                 return;
@@ -282,8 +281,7 @@ namespace loader1
                     return;
                 }
                 for (int i = 0; i < 6; i++) {
-                    wp = this.SerialReadByte();
-                    p[i] = wp;
+                    p[i] = this.SerialReadByte();
                 }
                 double offsetdB = p[1];
                 if (offsetdB > 127) {
@@ -465,42 +463,41 @@ namespace loader1
             short adr = 0;
             short len = 0;
             byte[] buff = new byte[65000];
-            string totale = "";
-            int ll = 0;
+            string hexa = "";
+            int nbOctets = 0;
             this.out_dsp(3, 0x81C, 2, buff);
             try {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
-                int ii = 0;
+                int dansBloc = 0;
                 foreach (string chaine in lines) {
-                    if (ii == 0 && chaine.Contains("DSP1_PROGRAM_DATA")) {
-                        string[] test = chaine.Split(' ');
-                        adr = System.Convert.ToInt16(test[1]);
-                        len = System.Convert.ToInt16(test[2]);
-                        ii = 1;
-                        ll = 0;
+                    if (dansBloc == 0 && chaine.Contains("DSP1_PROGRAM_DATA")) {
+                        string[] champs = chaine.Split(' ');
+                        adr = System.Convert.ToInt16(champs[1]);
+                        len = System.Convert.ToInt16(champs[2]);
+                        dansBloc = 1;
+                        nbOctets = 0;
                     }
                     else
-                    if (ii == 1) {
-                        string[] source = chaine.Split(',');
-                        for (int i = 0; i < (source.Length - 1); i++) {
+                    if (dansBloc == 1) {
+                        string[] octets = chaine.Split(',');
+                        for (int i = 0; i < (octets.Length - 1); i++) {
                             if (i == 0) {
-                                totale = source[i].Substring(2);
+                                hexa = octets[i].Substring(2);
                             }
                             else {
-                                totale = source[i].Substring(3);
+                                hexa = octets[i].Substring(3);
                             }
                             int valeur;
-                            valeur = int.Parse(totale, System.Globalization.NumberStyles.HexNumber);
-                            byte f = System.Convert.ToByte(valeur);
-                            buff[ll] = f;
-                            ll++;
+                            valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
+                            buff[nbOctets] = System.Convert.ToByte(valeur);
+                            nbOctets++;
                         }
-                        if (ll >= len) {
+                        if (nbOctets >= len) {
                             break;
                         }
                     }
                 }
-                this.out_dsp(cmd, (short)adr, (short)len, buff);
+                this.out_dsp(cmd, adr, len, buff);
             }
             catch {
                 this.labelInfoParamDSP.Text = "erreur fichier APPLI Program ";
@@ -512,35 +509,35 @@ namespace loader1
         private void LoadAllParam(byte cmd) {
             byte[] buff = new byte[5000];
             byte[] reg = new byte[10];
-            short maxlen = 0;
+            short adresseMax = 0;
             for (int i = 0; i < 5000; i++) {
                 buff[i] = 0;
             }
             try {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
-                int ii = 0;
+                int dansBloc = 0;
                 int nb = 0;
                 foreach (string chaine in lines) {
-                    if (ii == 0 && chaine.Contains("parametre DSP")) {
-                        ii = 1;
-                    } else if (ii == 1) {
+                    if (dansBloc == 0 && chaine.Contains("parametre DSP")) {
+                        dansBloc = 1;
+                    } else if (dansBloc == 1) {
                         if (chaine.Length < 4) {
                             break;
                         }
-                        string[] test = chaine.Split(' ');
-                        short adrr = System.Convert.ToInt16(test[1]);
-                        if (adrr > maxlen) {
-                            maxlen = adrr;
+                        string[] champs = chaine.Split(' ');
+                        short adresse = System.Convert.ToInt16(champs[1]);
+                        if (adresse > adresseMax) {
+                            adresseMax = adresse;
                         }
-                        double value = System.Convert.ToDouble(test[2]);
-                        if (test[0].IndexOf("EQ1940Single") != -1) {
-                            if (test[0].IndexOf("1A") != -1) {
+                        double value = System.Convert.ToDouble(champs[2]);
+                        if (champs[0].IndexOf("EQ1940Single") != -1) {
+                            if (champs[0].IndexOf("1A") != -1) {
                                 value = 0 - value;
                             }
-                            if (test[0].IndexOf("2A") != -1) {
+                            if (champs[0].IndexOf("2A") != -1) {
                                 value = 0 - value;
                             }
-                            string[] nofreq = test[0].Split('e', 'A', 'B');
+                            string[] nofreq = champs[0].Split('e', 'A', 'B');
                             if (nofreq.Length == 3) {
                                 nofreq[1] = nofreq[1].Substring(0, nofreq[1].Length - 1);
                                 int freq = System.Convert.ToInt16(nofreq[1]);
@@ -567,11 +564,11 @@ namespace loader1
                                 }
                             }
                         }
-                        if (test[0].IndexOf("Gain1940AlgNS") != -1) {
+                        if (champs[0].IndexOf("Gain1940AlgNS") != -1) {
                             value = 0.0001;
                         }
-                        if (test[0].IndexOf("MultCtrlDelGrowAlg") != -1) {
-                            uint myint = System.Convert.ToUInt32(test[2]);
+                        if (champs[0].IndexOf("MultCtrlDelGrowAlg") != -1) {
+                            uint myint = System.Convert.ToUInt32(champs[2]);
                             if (myint == 0) {
                                 myint = 1;
                             }
@@ -579,26 +576,26 @@ namespace loader1
                             reg[1] = (byte)(myint >> 16);
                             reg[2] = (byte)(myint >> 8);
                             reg[3] = (byte)(myint);
-                            buff[adrr * 4] = (byte)reg[0];
-                            buff[adrr * 4 + 1] = (byte)reg[1];
-                            buff[adrr * 4 + 2] = (byte)reg[2];
-                            buff[adrr * 4 + 3] = (byte)reg[3];
+                            buff[adresse * 4] = reg[0];
+                            buff[adresse * 4 + 1] = reg[1];
+                            buff[adresse * 4 + 2] = reg[2];
+                            buff[adresse * 4 + 3] = reg[3];
                         }
                         else {
                             To523(value);
-                            buff[adrr * 4] = (byte)param_hex[0];
-                            buff[adrr * 4 + 1] = (byte)param_hex[1];
-                            buff[adrr * 4 + 2] = (byte)param_hex[2];
-                            buff[adrr * 4 + 3] = (byte)param_hex[3];
+                            buff[adresse * 4] = param_hex[0];
+                            buff[adresse * 4 + 1] = param_hex[1];
+                            buff[adresse * 4 + 2] = param_hex[2];
+                            buff[adresse * 4 + 3] = param_hex[3];
                         }
                         nb++;
                     }
                 }
-                if (maxlen > 1023) {
-                    maxlen = 1023;
+                if (adresseMax > 1023) {
+                    adresseMax = 1023;
                 }
 
-                this.out_dsp(3, 0, (short)((maxlen + 1) * 4), buff);
+                this.out_dsp(3, 0, (short)((adresseMax + 1) * 4), buff);
                 if (adr_mux == 1) {
                     this.log_error = this.log_error + "LoadAllParam: error Appli Param\r\n";
                 }
@@ -612,141 +609,141 @@ namespace loader1
 
         private void LoadAllRegister(byte cmd) {
             byte[] reg = new byte[10];
-            string chain;
-            int val;
+            string hexa;
+            int valeur;
             try
             {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
                 foreach (string chaine in lines)
                 {
-                    string[] test = chaine.Split(' ');
-                    if (test.Length == 3)
+                    string[] champs = chaine.Split(' ');
+                    if (champs.Length == 3)
                     {
                         for (int i = 0; i < 5; i++)
                         {
                             reg[i] = 0;
                         }
-                        switch (test[0])
+                        switch (champs[0])
                         {
                             case "REG_COREREGISTER":
                                 {
                                     // REG_COREREGISTER
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x81C, 2, reg);
                                 }
                                 break;
                             case "REG_RAMREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 8 bits
-                                    reg[0] = (byte)(val);
+                                    reg[0] = (byte)(valeur);
                                     this.out_dsp(3, 0x81D, 1, reg);
                                 }
                                 break;
                             case "REG_SERIALOUTREGISTER1":
                                 {
                                     // REG_SERIALOUTREGISTER1
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x81E, 2, reg);
                                 }
                                 break;
                             case "REG_SERIALINPUTREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 8 bits
-                                    reg[0] = (byte)(val);
+                                    reg[0] = (byte)(valeur);
                                     this.out_dsp(3, 0x81F, 1, reg);
                                 }
                                 break;
                             case "REG_MPCFG0":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 24 bits
-                                    reg[0] = (byte)(val >> 16);
-                                    reg[1] = (byte)(val >> 8);
-                                    reg[2] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 16);
+                                    reg[1] = (byte)(valeur >> 8);
+                                    reg[2] = (byte)(valeur);
                                     this.out_dsp(3, 0x820, 3, reg);
                                 }
                                 break;
                             case "REG_MPCFG1":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 24 bits
-                                    reg[0] = (byte)(val >> 16);
-                                    reg[1] = (byte)(val >> 8);
-                                    reg[2] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 16);
+                                    reg[1] = (byte)(valeur >> 8);
+                                    reg[2] = (byte)(valeur);
                                     this.out_dsp(3, 0x821, 3, reg);
                                 }
                                 break;
                             case "REG_ANALOGPOWERDOWNREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x822, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER3":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x827, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER2":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x826, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER1":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x825, 2, reg);
                                 }
                                 break;
                             case "REG_ANALOGINTERFACEREGISTER0":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x824, 2, reg);
                                 }
                                 break;
                             case "REG_TESTREGISTER":
                                 {
-                                    chain = test[2].Substring(2);
-                                    val = int.Parse(chain, System.Globalization.NumberStyles.HexNumber);
+                                    hexa = champs[2].Substring(2);
+                                    valeur = int.Parse(hexa, System.Globalization.NumberStyles.HexNumber);
                                     // 16 bits
-                                    reg[0] = (byte)(val >> 8);
-                                    reg[1] = (byte)(val);
+                                    reg[0] = (byte)(valeur >> 8);
+                                    reg[1] = (byte)(valeur);
                                     this.out_dsp(3, 0x823, 2, reg);
                                 }
                                 break;
@@ -762,51 +759,51 @@ namespace loader1
             }
         }
 
-        private void LoadAllPramUC() {
+        private void LoadAllParamUC() {
             byte[] buff = new byte[250];
             for (int i = 0; i < 121; i++) {
                 buff[i] = 0;
             }
             try {
                 string[] lines = System.IO.File.ReadAllLines(pathtempoapp);
-                int ii = 0;
+                int dansBloc = 0;
                 foreach (string chaine in lines) {
-                    if (ii == 0 && chaine.Contains("parametre uc")) {
-                        ii = 1;
+                    if (dansBloc == 0 && chaine.Contains("parametre uc")) {
+                        dansBloc = 1;
                     }
                     else
-                    if (ii == 1) {
+                    if (dansBloc == 1) {
                         if (chaine.Length < 4) {
                             break;
                         }
-                        string[] test = chaine.Split(' ');
-                        short adrr = System.Convert.ToInt16(test[1]);
-                        if (test[0] == "D01_PRESET_NAME") {
-                            if (adrr < 121) {
+                        string[] champs = chaine.Split(' ');
+                        short adresse = System.Convert.ToInt16(champs[1]);
+                        if (champs[0] == "D01_PRESET_NAME") {
+                            if (adresse < 121) {
                                 for (int i = 0; i < 12; i++) {
-                                    if (i < test[2].Length) {
-                                        buff[adrr + i] = (byte)test[2][i];
+                                    if (i < champs[2].Length) {
+                                        buff[adresse + i] = (byte)champs[2][i];
                                     }
                                     else {
-                                        buff[adrr + i] = 0;
+                                        buff[adresse + i] = 0;
                                     }
                                 }
                             }
                         }
                         else {
-                            if (test[2][0] == '-') {
-                                int val = System.Convert.ToInt16(test[2]);
+                            if (champs[2][0] == '-') {
+                                int val = System.Convert.ToInt16(champs[2]);
                                 val = -val;
-                                test[2] = val.ToString();
+                                champs[2] = val.ToString();
                             }
-                            byte f = System.Convert.ToByte(test[2]);
-                            if (test[0].IndexOf("D01_DSP") != -1) {
+                            byte octet = System.Convert.ToByte(champs[2]);
+                            if (champs[0].IndexOf("D01_DSP") != -1) {
                                 if (dspiy == 2) {
-                                    f += 10;
+                                    octet += 10;
                                 }
                             }
-                            if (adrr < 121) {
-                                buff[adrr] = f;
+                            if (adresse < 121) {
+                                buff[adresse] = octet;
                             }
                         }
                     }
@@ -821,19 +818,19 @@ namespace loader1
 
         private void out_dsp(byte cmd, short adr, short length, byte[] databuf) {
             byte[] buff = new byte[65500];
-            byte lentx, lenrx;
+            byte lenHaut, lenBas;
             byte cks = 0;
             int i;
-            lentx = (byte)(length >> 8);
-            lenrx = (byte)(length & 0xFF);
+            lenHaut = (byte)(length >> 8);
+            lenBas = (byte)(length & 0xFF);
             buff[0] = 0x9;
             buff[1] = 0x55;
             buff[2] = 1;
             buff[3] = cmd;
             buff[4] = (byte)(adr >> 8);
             buff[5] = (byte)(adr);
-            buff[6] = lentx;
-            buff[7] = lenrx;
+            buff[6] = lenHaut;
+            buff[7] = lenBas;
             for (i = 0; i < length; i++) {
                 buff[i + 8] = databuf[i];
                 cks += databuf[i];
@@ -842,10 +839,10 @@ namespace loader1
             this.rsout(buff, 0, (8 + length + 1));
         }
 
-        private void out_param_dsp(short adr, double da) {
+        private void out_param_dsp(short adr, double valeur) {
             byte[] buff = new byte[20];
             buff[12] = 0;
-            this.To523(da);
+            this.To523(valeur);
             buff[0] = 0x9;
             buff[1] = 0x55;
             buff[2] = 1;
@@ -855,23 +852,23 @@ namespace loader1
             buff[5] = (byte)(adr);
             buff[6] = 0;
             buff[7] = 4;
-            buff[8] = (byte)this.param_hex[0];
-            buff[9] = (byte)this.param_hex[1];
-            buff[10] = (byte)this.param_hex[2];
-            buff[11] = (byte)this.param_hex[3];
+            buff[8] = this.param_hex[0];
+            buff[9] = this.param_hex[1];
+            buff[10] = this.param_hex[2];
+            buff[11] = this.param_hex[3];
             for (int i = 4; i < 12; i++) {
                 buff[12] = (byte)(buff[12] + buff[i]);
             }
             this.rsout(buff, 0, 13);
         }
 
-        private void out_param_dsp_safe(short adr, double da, byte location) {
+        private void out_param_dsp_safe(short adr, double valeur, byte location) {
             if (this.buttonUpdateToRam.Enabled == false) {
                 return;
             }
             byte[] buff = new byte[20];
             buff[12] = 0;
-            this.To523(da);
+            this.To523(valeur);
             buff[0] = 0x9;
             buff[1] = 0x55;
             buff[2] = 1;
@@ -881,11 +878,11 @@ namespace loader1
             buff[5] = (byte)(adr);
             buff[6] = 0;
             buff[7] = 4;
-            buff[8] = (byte)this.param_hex[0];
-            buff[9] = (byte)this.param_hex[1];
-            buff[10] = (byte)this.param_hex[2];
-            buff[11] = (byte)this.param_hex[3];
-            buff[12] = (byte)location;
+            buff[8] = this.param_hex[0];
+            buff[9] = this.param_hex[1];
+            buff[10] = this.param_hex[2];
+            buff[11] = this.param_hex[3];
+            buff[12] = location;
             for (int i = 4; i < 13; i++) {
                 buff[13] = (byte)(buff[13] + buff[i]);
             }

@@ -199,47 +199,46 @@ namespace loader1
 
                                 // teste si coef fi ltre dsp
                                 double valeur = Convert.ToDouble(charparam[2]);
-                                int ifn;
+                                int postag;
 
                                 if (charparam[0].IndexOf("EQ1940Single") != -1)
                                 {
                                     // traite b0 b1 b2 a1 a2
 
                                     // b0
-                                    if ((ifn = charparam[0].IndexOf("0B")) != -1)
+                                    if ((postag = charparam[0].IndexOf("0B")) != -1)
                                     {
                                         b0 = valeur;
                                     }
 
                                     // b1
-                                    if ((ifn = charparam[0].IndexOf("1B")) != -1)
+                                    if ((postag = charparam[0].IndexOf("1B")) != -1)
                                     {
                                         b1 = valeur;
                                     }
 
                                     // b2
-                                    if ((ifn = charparam[0].IndexOf("2B")) != -1)
+                                    if ((postag = charparam[0].IndexOf("2B")) != -1)
                                     {
                                         b2 = valeur;
                                     }
 
                                     // a1
-                                    if ((ifn = charparam[0].IndexOf("1A")) != -1)
+                                    if ((postag = charparam[0].IndexOf("1A")) != -1)
                                     {
                                         a1 = valeur;
                                     }
 
                                     // a2
-                                    if ((ifn = charparam[0].IndexOf("2A")) != -1)
+                                    if ((postag = charparam[0].IndexOf("2A")) != -1)
                                     {
                                         a2 = valeur;
                                         flagparamdsp = 2;
                                     }
 
-                                    if (ifn != -1)
+                                    if (postag != -1)
                                     {
-                                        string str = charparam[0].Substring(12, ifn - 12);
-                                        int numfiltre = System.Convert.ToInt16(str);
+                                        int numfiltre = System.Convert.ToInt16(charparam[0].Substring(12, postag - 12));
 
                                         if (((flagparamdsp == 2) && ((numfiltre == groupe1) | (numfiltre == groupe2))))
                                         {
@@ -261,9 +260,9 @@ namespace loader1
 
                 // generation de la courbe depuis les valeurs calculées
                 {
-                    double y = (double)(0);
+                    double y = 0;
                     int f = 0;
-                    double d = (double)(0);
+                    double d = 0;
                     // premier point à 10Hz
                     {
                         while (y < 10.0)
@@ -295,7 +294,7 @@ namespace loader1
             // trace de la courbe
             {
                 myCurvecourbe1 = myPanecourbe1.AddCurve("", listcourbe1, couleurcourbe, SymbolType.None);
-                myCurvecourbe1.Line.Width = (float)trait;
+                myCurvecourbe1.Line.Width = trait;
                 //recalcul de l'affichage
                 zgc.AxisChange();
                 zgc.Invalidate();
@@ -306,11 +305,11 @@ namespace loader1
         // calcul interactif courbe d'amplitude
         private double[] filtre_courbe(double[] yt, double a0, double a1, double a2, double b0, double b1, double b2)
         {
-            double x = (double)(0);
-            double y = (double)(0);
+            double x = 0;
+            double y = 0;
             double Mdb = 0;
             int f = 0;
-            double d = (double)(0);
+            double d = 0;
             double w;
             double ome;
             // premier point à 10Hz
@@ -643,11 +642,11 @@ namespace loader1
 
         private void textBoxPresetName_TextChanged_1(object sender, EventArgs e)
         {
-            string ns = textBoxPresetName.Text;
+            string nom = textBoxPresetName.Text;
 
-            ns = ns.Replace(" ", "_");
+            nom = nom.Replace(" ", "_");
 
-            ChAppli("D01_PRESET_NAME", ns);
+            ChAppli("D01_PRESET_NAME", nom);
 
 
         }  // changement nom
@@ -666,8 +665,7 @@ namespace loader1
                     boost[k + 1] = (double)boost_global[k].Value;
                     typeEq[k + 1] = type_global[k].SelectedItem.ToString();
                 }
-                int t = (voie * 4) + 1;
-                string str = t.ToString();
+                string numeq = ((voie * 4) + 1).ToString();
 
                 // calcul des coefficients de chaque biquad
                 for (int numfiltreloc = 1; numfiltreloc < nbbiquad[1 + (voie * 4)] + 1; numfiltreloc++)
@@ -682,13 +680,13 @@ namespace loader1
                         case "High Pass": calcul_High_Pass(freq[numfiltreloc], q[numfiltreloc]); break;
                         case "Band Pass": calcul_Band_Pass(freq[numfiltreloc], q[numfiltreloc]); break;
                         case "Band Stop": calcul_Band_Stop(freq[numfiltreloc], q[numfiltreloc]); break;
-                        case "ButtW LP": calcul_butterworths_lowpass2(freq[numfiltreloc], (double)(0.0F)); break;
-                        case "ButtW HP": calcul_butterworths_highpass2(freq[numfiltreloc], (double)(0.0F)); break;
+                        case "ButtW LP": calcul_butterworths_lowpass2(freq[numfiltreloc], 0.0); break;
+                        case "ButtW HP": calcul_butterworths_highpass2(freq[numfiltreloc], 0.0); break;
                         case "Bessel LP":
-                            calcul_bessel_lowpass2(freq[numfiltreloc] / 0.7861, (double)(0.0F), 0.5774);
+                            calcul_bessel_lowpass2(freq[numfiltreloc] / 0.7861, 0.0, 0.5774);
                             break;
                         case "Bessel HP":
-                            calcul_bessel_highpass2(freq[numfiltreloc] * 0.7861, (double)(0.0F), 0.5774);
+                            calcul_bessel_highpass2(freq[numfiltreloc] * 0.7861, 0.0, 0.5774);
                             break;
                         case "All Pass": calcul_All_Pass(freq[numfiltreloc], boost[numfiltreloc], q[numfiltreloc]); break;
                     }
@@ -723,23 +721,23 @@ namespace loader1
                             b2 = b2 * gain;
                         }
 
-                        string idparam = "EQ1940Single" + str + "0B" + numfiltre.ToString();
+                        string idparam = "EQ1940Single" + numeq + "0B" + numfiltre.ToString();
                         ChAppli(idparam, b0.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), b0, 4);
 
-                        idparam = "EQ1940Single" + str + "1B" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "1B" + numfiltre.ToString();
                         ChAppli(idparam, b1.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), b1, 3);
 
-                        idparam = "EQ1940Single" + str + "2B" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "2B" + numfiltre.ToString();
                         ChAppli(idparam, b2.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), b2, 2);
 
-                        idparam = "EQ1940Single" + str + "1A" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "1A" + numfiltre.ToString();
                         ChAppli(idparam, a1.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), 0.0 - a1, 1);
 
-                        idparam = "EQ1940Single" + str + "2A" + numfiltre.ToString();
+                        idparam = "EQ1940Single" + numeq + "2A" + numfiltre.ToString();
                         ChAppli(idparam, a2.ToString());
                         if (modifappli == 1) out_param_dsp_safe(adrparam(idparam), 0.0 - a2, 0);
                     }
@@ -755,22 +753,19 @@ namespace loader1
 
         private void Freq_PEQ1_Change(object sender, EventArgs e)        // modif fr EQ
         {
-            string st2 = (string)((NumericUpDown)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((NumericUpDown)sender).Tag);
             GenEQ(ind);
         }
 
         private void Q_PEQ1_Change(object sender, EventArgs e)            // modif Q EQ
         {
-            string st2 = (string)((NumericUpDown)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((NumericUpDown)sender).Tag);
             GenEQ(ind);
         }
 
         private void Boost_PEQ1_Change(object sender, EventArgs e)        // modif boost EQ
         {
-            string st2 = (string)((NumericUpDown)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((NumericUpDown)sender).Tag);
             GenEQ(ind);
         }
 
@@ -778,11 +773,10 @@ namespace loader1
         {
             if (modifappli == 1)
             {
-                string st2 = (string)((ComboBox)sender).Tag;
-                int rwin = System.Convert.ToInt16(st2);
-                if (rwin > 0)
+                int ind = System.Convert.ToInt16((string)((ComboBox)sender).Tag);
+                if (ind > 0)
                 {
-                    GenEQ(rwin);
+                    GenEQ(ind);
                     lecture_studio();
                 }
             }
@@ -790,8 +784,7 @@ namespace loader1
 
         private void checkBoxBypass1_CheckedChanged(object sender, EventArgs e)
         {
-            string st2 = (string)((CheckBox)sender).Tag;
-            int ind = System.Convert.ToInt16(st2);
+            int ind = System.Convert.ToInt16((string)((CheckBox)sender).Tag);
             GenEQ(ind); // bypass
 
             if (modifappli != 0) lecture_studio(); // bypass test

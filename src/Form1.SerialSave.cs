@@ -33,7 +33,7 @@ namespace loader1
 				{
 					cnt2 = (uint)(count-4000);
 					
-					for (int i=(int) 4000; i<count; i++)
+					for (int i=4000; i<count; i++)
 					{ buf[i-4000] = buf[i];}
 					
 					SLABHIDTOUART.HidUart_Write(deviceHID, buf, cnt2, ref actualcount);
@@ -67,7 +67,7 @@ namespace loader1
 		{
 			if (numDevicesHID != 0)
 			{
-				SLABHIDTOUART.HidUart_Open (ref deviceHID, 0, (ushort) 0x10C4, (ushort) 0xEAB0);
+				SLABHIDTOUART.HidUart_Open (ref deviceHID, 0, 0x10C4, 0xEAB0);
 				SLABHIDTOUART.HidUart_SetUartConfig(deviceHID, 57600, 3, 0, 0, 1);
 				SLABHIDTOUART.HidUart_FlushBuffers(deviceHID, true, true);
 				SLABHIDTOUART.HidUart_SetUartEnable(deviceHID, true);
@@ -152,12 +152,12 @@ namespace loader1
 							break;
 						}
 						String[] Fields = line.Split(' ');
-						Int16 adress = (Int16)Convert.ToInt16(Fields[1]);
-						Double defaultVal = (Double)Convert.ToDouble(Fields[2]);
+						Int16 adress = Convert.ToInt16(Fields[1]);
+						Double defaultVal = Convert.ToDouble(Fields[2]);
 						if (Fields[0] == pname)
 						{
 							labelInfoParamDSP.Text = "";
-							return (Int16)adress;
+							return adress;
 						}
 						indexParamDSP++;
 					}
@@ -470,7 +470,7 @@ namespace loader1
         private void syncroapd()  //per area
         {
 
-            int aa = modifappli;
+            int modif_appli_backup = modifappli;
             modifappli = 1;
 
             for (int gindex = 1; gindex < nbbiquad[voie * 4 + 1] + 1; gindex++)
@@ -483,39 +483,39 @@ namespace loader1
 			CrossEq(3);
 
             decimal cdelay = new decimal(0);
-			int bdspiy = 3 + voie * 3;
-            string sdspiy = bdspiy.ToString();
+			int numalg = 3 + voie * 3;
+            string snumalg = numalg.ToString();
             cdelay = numericUpDownDelaiLow1.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 2 + voie * 3;
-            sdspiy = bdspiy.ToString();
+			numalg = 2 + voie * 3;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelaiMid1.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 1 + voie * 3;
-            sdspiy = bdspiy.ToString();
+			numalg = 1 + voie * 3;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelaiHigh1.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 7 + voie * 2;
-            sdspiy = bdspiy.ToString();
+			numalg = 7 + voie * 2;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelayT1.Value;
-            if (type_appli != 5) { sdspiy = "7"; cdelay = numericUpDownDelaiGlobal.Value; } // délai global hors Sous_Bess
+            if (type_appli != 5) { snumalg = "7"; cdelay = numericUpDownDelaiGlobal.Value; } // délai global hors Sous_Bess
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 			
-			bdspiy = 8 + voie * 2;
-            sdspiy = bdspiy.ToString();
+			numalg = 8 + voie * 2;
+            snumalg = numalg.ToString();
             cdelay = numericUpDownDelayT2.Value;
             cdelay = cdelay + 1;
-            ChAppli("MultCtrlDelGrowAlg" + sdspiy, cdelay.ToString());
+            ChAppli("MultCtrlDelGrowAlg" + snumalg, cdelay.ToString());
 
 
-			modifappli = aa;
+			modifappli = modif_appli_backup;
         }
     }
 }
